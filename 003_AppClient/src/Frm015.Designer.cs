@@ -1,0 +1,152 @@
+namespace AppClient
+{
+    partial class Frm015
+    {
+        /// <summary>
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary>
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Windows 窗体设计器生成的代码
+
+        /// <summary>
+        /// 设计器支持所需的方法 - 不要
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Frm015));
+            this.btn_Yes = new AppControl.MyImageButton();
+            this.btn_No = new AppControl.MyImageButton();
+            this.pnl_Main = new AppControl.MyPanel();
+            this.lbl_Text = new AppControl.MyLable();
+            this.myLable1 = new AppControl.MyLable();
+            ((System.ComponentModel.ISupportInitialize)(this.btn_Yes)).BeginInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btn_No)).BeginInit();
+            this.pnl_Main.SuspendLayout();
+            this.SuspendLayout();
+            // 
+            // btn_Yes
+            // 
+            this.btn_Yes.BackColor = System.Drawing.Color.Transparent;
+            this.btn_Yes.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btn_Yes.DisEnableImage = null;
+            this.btn_Yes.DownImage = null;
+            this.btn_Yes.Font = new System.Drawing.Font("微软雅黑", 8F);
+            this.btn_Yes.FontColor = System.Drawing.SystemColors.ControlText;
+            this.btn_Yes.HoverImage = null;
+            this.btn_Yes.IsEnabled = true;
+            this.btn_Yes.Location = new System.Drawing.Point(81, 68);
+            this.btn_Yes.Name = "btn_Yes";
+            this.btn_Yes.NormalImage = ((System.Drawing.Image)(resources.GetObject("btn_Yes.NormalImage")));
+            this.btn_Yes.Size = new System.Drawing.Size(50, 21);
+            this.btn_Yes.TabIndex = 2;
+            this.btn_Yes.TabStop = false;
+            this.btn_Yes.Text = "OK";
+            this.btn_Yes.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btn_Yes.ToolTipText = null;
+            this.btn_Yes.Click += new System.EventHandler(this.btn_Yes_Click);
+            // 
+            // btn_No
+            // 
+            this.btn_No.BackColor = System.Drawing.Color.Transparent;
+            this.btn_No.DialogResult = System.Windows.Forms.DialogResult.None;
+            this.btn_No.DisEnableImage = null;
+            this.btn_No.DownImage = null;
+            this.btn_No.Font = new System.Drawing.Font("微软雅黑", 8F);
+            this.btn_No.FontColor = System.Drawing.SystemColors.ControlText;
+            this.btn_No.HoverImage = null;
+            this.btn_No.IsEnabled = true;
+            this.btn_No.Location = new System.Drawing.Point(177, 68);
+            this.btn_No.Name = "btn_No";
+            this.btn_No.NormalImage = ((System.Drawing.Image)(resources.GetObject("btn_No.NormalImage")));
+            this.btn_No.Size = new System.Drawing.Size(50, 21);
+            this.btn_No.TabIndex = 3;
+            this.btn_No.TabStop = false;
+            this.btn_No.Text = "NO";
+            this.btn_No.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            this.btn_No.ToolTipText = null;
+            this.btn_No.Click += new System.EventHandler(this.btn_No_Click);
+            // 
+            // pnl_Main
+            // 
+            this.pnl_Main.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(78)))), ((int)(((byte)(78)))), ((int)(((byte)(78)))));
+            this.pnl_Main.Border3DStyle = AppControl.MyPanel.BorderMode.FourSidesThin;
+            this.pnl_Main.BorderColor = System.Drawing.Color.FromArgb(((int)(((byte)(180)))), ((int)(((byte)(180)))), ((int)(((byte)(180)))));
+            this.pnl_Main.Controls.Add(this.lbl_Text);
+            this.pnl_Main.Controls.Add(this.btn_Yes);
+            this.pnl_Main.Controls.Add(this.btn_No);
+            this.pnl_Main.Location = new System.Drawing.Point(8, 34);
+            this.pnl_Main.MouseWheelScroll = true;
+            this.pnl_Main.Name = "pnl_Main";
+            this.pnl_Main.Padding = new System.Windows.Forms.Padding(0);
+            this.pnl_Main.Size = new System.Drawing.Size(308, 102);
+            this.pnl_Main.TabIndex = 4;
+            // 
+            // lbl_Text
+            // 
+            this.lbl_Text.Font = new System.Drawing.Font("微软雅黑", 8F);
+            this.lbl_Text.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(185)))), ((int)(((byte)(185)))), ((int)(((byte)(185)))));
+            this.lbl_Text.Location = new System.Drawing.Point(25, 10);
+            this.lbl_Text.Name = "lbl_Text";
+            this.lbl_Text.Size = new System.Drawing.Size(258, 39);
+            this.lbl_Text.TabIndex = 5;
+            this.lbl_Text.Text = "All of current config data will be written to DSP processor?";
+            this.lbl_Text.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.lbl_Text.TextStyle = AppControl.TextStyle.DrawText;
+            // 
+            // myLable1
+            // 
+            this.myLable1.BackColor = System.Drawing.Color.FromArgb(((int)(((byte)(117)))), ((int)(((byte)(117)))), ((int)(((byte)(116)))));
+            this.myLable1.Font = new System.Drawing.Font("微软雅黑", 8F);
+            this.myLable1.ForeColor = System.Drawing.Color.White;
+            this.myLable1.Location = new System.Drawing.Point(8, 5);
+            this.myLable1.Name = "myLable1";
+            this.myLable1.Size = new System.Drawing.Size(147, 16);
+            this.myLable1.TabIndex = 5;
+            this.myLable1.Text = "Store DSP Processor";
+            this.myLable1.TextStyle = AppControl.TextStyle.DrawText;
+            // 
+            // Frm015
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.BackColor = System.Drawing.Color.Transparent;
+            this.ClientSize = new System.Drawing.Size(324, 149);
+            this.Controls.Add(this.pnl_Main);
+            this.Controls.Add(this.myLable1);
+            this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
+            this.MaximumSize = new System.Drawing.Size(324, 149);
+            this.Name = "Frm015";
+            this.ShowIcon = false;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
+            this.Text = "Frm015";
+            this.Load += new System.EventHandler(this.Frm015_Load);
+            ((System.ComponentModel.ISupportInitialize)(this.btn_Yes)).EndInit();
+            ((System.ComponentModel.ISupportInitialize)(this.btn_No)).EndInit();
+            this.pnl_Main.ResumeLayout(false);
+            this.ResumeLayout(false);
+
+        }
+
+        #endregion
+
+        private AppControl.MyImageButton btn_Yes;
+        private AppControl.MyImageButton btn_No;
+        private AppControl.MyPanel pnl_Main;
+        private AppControl.MyLable lbl_Text;
+        private AppControl.MyLable myLable1;
+    }
+}

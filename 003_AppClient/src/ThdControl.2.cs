@@ -1,0 +1,11 @@
+using System.Windows.Forms;
+using AppRes;
+using DevOperate;
+
+namespace AppClient
+{
+    public partial class ThdControl : UserControl
+    {
+
+    }
+}
