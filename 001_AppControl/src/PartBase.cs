@@ -1,0 +1,28 @@
+using System.Drawing;
+using System.Drawing.Imaging;
+
+namespace AppControl
+{
+    /// <summary>
+    /// 窗体边框的一块：把背景图拉伸绘制到自己的区域
+    /// </summary>
+    public class PartBase
+    {
+        public int X { get; set; }
+
+        public int Y { get; set; }
+
+        public int Width { get; set; }
+
+        public int Height { get; set; }
+
+        public Bitmap BackgroundBitmap { get; set; }
+
+        public void DrawSelf(Graphics g, ImageAttributes attr)
+        {
+            if (BackgroundBitmap == null || Width <= 0 || Height <= 0) return;
+            var dest = new Rectangle(X, Y, Width, Height);
+            g.DrawImage(BackgroundBitmap, dest, 0, 0, BackgroundBitmap.Width, BackgroundBitmap.Height, GraphicsUnit.Pixel, attr);
+        }
+    }
+}
