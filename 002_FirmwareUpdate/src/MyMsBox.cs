@@ -4,7 +4,7 @@ using AppControl;
 
 namespace FirmwareUpdate
 {
-    public partial class MyMsBox : MyNiceForm
+    public partial class MyMsBox : MyForm
     {
         private MyImageButton btn_Yes;
         private MyImageButton btn_No;

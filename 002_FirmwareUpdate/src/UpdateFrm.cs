@@ -14,7 +14,7 @@ using AppHelper;
 
 namespace FirmwareUpdate
 {
-    public partial class UpdateFrm : MyNiceForm
+    public partial class UpdateFrm : MyForm
     {
         private DataTable dt = null;                            //参数表
         private DataTable landt = null;                         //语言表
@@ -465,8 +465,8 @@ namespace FirmwareUpdate
             // Only the first dropped file is used.
             string path = ((System.Array)e.Data.GetData(DataFormats.FileDrop)).GetValue(0).ToString();
 
-            string d = path.Substring(0, path.LastIndexOf("\\"));
-            string f = path.Replace(d + "\\", "");
+            string d = path.Substring(0, path.LastIndexOf(Path.DirectorySeparatorChar));
+            string f = path.Replace(d + Path.DirectorySeparatorChar, "");
             // A plain substring test, so any name that contains ".bin" is accepted, not only names
             // that end with it.
             if (!f.Contains(".bin"))
@@ -479,7 +479,7 @@ namespace FirmwareUpdate
             txt_BinPath.Text = path;
             dt.Rows[0]["filepath"] = path;
             // Row 0 is filled in the same way as btn_BinPath_Click, then saved to Update.XML.
-            dt.Rows[0]["filename"] = path.Replace(d + "\\", "");
+            dt.Rows[0]["filename"] = path.Replace(d + Path.DirectorySeparatorChar, "");
             ReadBinMess();
 
             string xmlpath = System.Windows.Forms.Application.StartupPath + "\\Update.XML";
