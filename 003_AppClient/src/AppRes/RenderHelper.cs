@@ -1,0 +1,33 @@
+using System.Drawing;
+
+namespace AppRes
+{
+    /// <summary>
+    /// 绘制可拉伸的背景图片
+    /// </summary>
+    public static class RenderHelper
+    {
+        /// <summary>
+        /// 把图片拉伸画满 rect，四边各保留 5 像素不拉伸：
+        /// method 为 true 时分九块（四角不变），为 false 时只分左中右三块（高度整体拉伸）
+        /// </summary>
+        public static void RendererBackground(this Graphics g, Rectangle rect, Image image, bool method)
+        {
+            if (image == null) return;
+            int x = 5, y = method ? 5 : 0;
+            int[] sx = { 0, x, image.Width - x, image.Width };
+            int[] sy = { 0, y, image.Height - y, image.Height };
+            int[] dx = { rect.Left, rect.Left + x, rect.Right - x, rect.Right };
+            int[] dy = { rect.Top, rect.Top + y, rect.Bottom - y, rect.Bottom };
+            for (int i = 0; i < 3; i++)
+            {
+                for (int j = 0; j < 3; j++)
+                {
+                    if (dx[i + 1] <= dx[i] || dy[j + 1] <= dy[j]) continue;
+                    g.DrawImage(image, Rectangle.FromLTRB(dx[i], dy[j], dx[i + 1], dy[j + 1]),
+                        Rectangle.FromLTRB(sx[i], sy[j], sx[i + 1], sy[j + 1]), GraphicsUnit.Pixel);
+                }
+            }
+        }
+    }
+}
