@@ -12,6 +12,12 @@ namespace AppClient
     /// </summary>
     public class MyTextScreen : PictureBox
     {
+        public MyTextScreen()
+        {
+            Font font = GetResoruceFont(Properties.Resources.fzlth_GBK, 12F, FontStyle.Regular);
+            _fontList = new Dictionary<string, Font> { { "L001", font }, { "L002", font } };
+        }
+
         public string LangType { 
             get{return _langType;} 
             set{_langType=value;}
@@ -186,11 +192,12 @@ namespace AppClient
 
         /// <summary>
         /// bytes must hold at least one font face, because Families[0] is read. The array stays
-        /// pinned only while AddMemoryFont runs.
+        /// pinned only while AddMemoryFont runs. The collection is kept in pfc: the font stops
+        /// working once its collection is collected.
         /// </summary>
         public unsafe Font GetResoruceFont(byte[] bytes, float size, FontStyle style)
         {
-            PrivateFontCollection pfc = new PrivateFontCollection();
+            pfc = new PrivateFontCollection();
             fixed (byte* p = bytes)
             {
                 pfc.AddMemoryFont((IntPtr)p, bytes.Length);
@@ -200,8 +207,8 @@ namespace AppClient
 
         /// <summary>
         /// Only one layout is drawn, chosen in this order: ShowBar first, then ShowBaseText, then
-        /// the online and connect text. Every branch reads _fontList[LangType], so that key must
-        /// exist before painting or the lookup throws.
+        /// the online and connect text. Every branch reads _fontList[LangType], which the
+        /// constructor fills for L001 and L002.
         /// </summary>
         protected override void OnPaint(PaintEventArgs e)
         {
