@@ -1,0 +1,159 @@
+using System;
+using System.Collections.Generic;
+using System.Drawing;
+using System.IO;
+using System.Windows.Forms;
+using AppClient;
+using AppRes;
+using Xunit;
+
+namespace Tests
+{
+    public class AppClientControlTests
+    {
+        private class Button : ValueButton
+        {
+            public void Press() { OnClick(EventArgs.Empty); }
+        }
+
+        private class Box : UpDownText
+        {
+            public void Arrow(bool up) { OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, Width - 8, up ? 6 : Height - 6, 0)); }
+        }
+
+        [Fact]
+        public void ValueButtonFlipsSelectedBeforeClickHandlersAndCodeRaisesNoClick()
+        {
+            Image normal = new Bitmap(4, 4), selected = new Bitmap(4, 4);
+            var b = new Button { NormalImage = normal, SelectedImage = selected };
+            var seen = new List<bool>();
+            b.Click += (s, e) => seen.Add(b.Selected);
+
+            b.Selected = true;
+            Assert.Same(selected, b.Image);
+            b.Selected = false;
+            Assert.Same(normal, b.Image);
+            Assert.Empty(seen);
+
+            b.Press();
+            b.Press();
+            Assert.Equal(new[] { true, false }, seen);
+            b.IsEnabled = false;
+            b.Press();
+            Assert.Equal(2, seen.Count);
+            Assert.False(b.Selected);
+        }
+
+        [Fact]
+        public void UpDownTextRoundsToPlacesClampsToItsRangeAndShowsTheUnit()
+        {
+            var u = new Box { Size = new Size(90, 25), MinValue = -60, MaxValue = 0, Places = 1, Unit = "dB", ButtonIncrement = 0.1f };
+            u.Value = -12.34f;
+            Assert.Equal(-12.3f, u.Value);
+            Assert.Equal("-12.3dB", u.Lines[0]);
+            u.Value = -100;
+            Assert.Equal(-60f, u.Value);
+
+            int ups = 0;
+            u.UpClick += (s, e) => ups++;
+            u.Value = 0;
+            u.Arrow(true);                       // at the maximum: the value stays, the click still counts
+            Assert.Equal(0f, u.Value);
+            Assert.Equal(1, ups);
+            u.Arrow(false);
+            Assert.Equal("-0.1dB", u.Lines[0]);
+        }
+
+        [Fact]
+        public void UpDownTextRaisesValueChangedOnlyOnARealChangeAndAHandlerMaySetValue()
+        {
+            // As the phase box: a handler that snaps the value to 180 sets Value itself.
+            var u = new UpDownText { MinValue = 0, MaxValue = 180000, Places = 0, Unit = "°" };
+            int changes = 0;
+            u.ValueChanged += (s, e) => { changes++; u.Value = 180; };
+
+            u.Value = 11.25f;
+            Assert.Equal(2, changes);
+            Assert.Equal(180f, u.Value);
+            Assert.Equal("180°", u.Lines[0]);
+            u.Value = 180.4f;                    // rounds to the same value
+            Assert.Equal(2, changes);
+        }
+
+        [Fact]
+        public void ImageHelperFindsEveryImageTheScreensAskForInBothLanguages()
+        {
+            var names = new List<string>();
+            string[] pages = { "Online.png", "Offline.png", "phase.png", "phase180.png", "Delay.png", "Delay-checked.png",
+                "Xover.png", "Xover-checked.png", "Xover-bg.jpg", "Delay-bg.jpg" };
+            string[] gain = { "SubEnable", "SubSelect", "SubDisEnable", "MasterSelect", "MasterEnable" };
+            string[] menu = { "file", "file-hover", "config", "config-hover", "input", "memory", "memory-hover" };
+            foreach (string lang in new[] { "L001", "L002" })
+            {
+                foreach (string p in pages) names.Add("ImageRes." + lang + ".Pages." + p);
+                foreach (string g in gain) names.Add("ImageRes." + lang + ".Gain." + g + ".png");
+                foreach (string m in menu) names.Add("ImageRes." + lang + ".Menu." + m + ".png");
+                foreach (string item in new[] { "HiLevel", "RCA", "AUX", "Optical", "BT" })
+                    foreach (string state in new[] { "Enable", "Normal", "Select" })
+                        names.Add("ImageRes." + lang + ".Menu." + item + state + ".png");
+            }
+            foreach (string n in new[] { "DrcControl.acttracker", "DrcControl.nortracker", "DrcControl.text",
+                "EqControl.acttracker", "EqControl.nortracker", "EqControl.usedtracker", "EqControl.dislink", "EqControl.link",
+                "EqControl.text", "MixerControl.link", "MixerControl.mute", "MixerControl.enable", "OutputLevel.acttracker",
+                "OutputLevel.nortracker", "OutputLevel.dismute", "OutputLevel.mute", "OutputLevel.text", "UpDownText.text" })
+                names.Add("ImageRes.L002." + n + ".png");
+
+            Assert.Equal(92, names.Count);
+            foreach (string n in names)
+                Assert.True(ImageHelper.GetImage(n).Width > 0, n);
+            Assert.Equal(new Size(1024, 541), ImageHelper.GetImage("ImageRes.L001.Pages.Delay-bg.jpg").Size);
+            Assert.Throws<FileNotFoundException>(() => ImageHelper.GetImage("ImageRes.L003.Pages.Online.png"));
+        }
+
+        [Fact]
+        public void StatusScreenPaintsEachOfItsLayouts()
+        {
+            using (var screen = new MyTextScreen { Size = new Size(319, 94), LangType = "L002", OnlineText = "Firmware: --", ConnectText = "DSP offline" })
+            using (var bmp = new Bitmap(319, 94))
+            {
+                for (int i = 0; i < 5; i++)      // the font must outlive collections
+                {
+                    GC.Collect();
+                    GC.WaitForPendingFinalizers();
+                }
+                screen.DrawToBitmap(bmp, new Rectangle(0, 0, 319, 94));
+                screen.ShowBaseText = true;
+                screen.Text = "FINDING DSP";
+                screen.DrawToBitmap(bmp, new Rectangle(0, 0, 319, 94));
+                screen.LangType = "L001";
+                screen.ShowBar = true;
+                screen.MaxValue = 100;
+                screen.Value = 40;
+                screen.DrawToBitmap(bmp, new Rectangle(0, 0, 319, 94));
+            }
+        }
+
+        [Fact]
+        public void MovePanelDragsItsWindow()
+        {
+            using (var f = new Form { FormBorderStyle = FormBorderStyle.None, StartPosition = FormStartPosition.Manual, Location = new Point(50, 50), Size = new Size(300, 200) })
+            {
+                var p = new MovePanelProbe { Dock = DockStyle.Top, Height = 29 };
+                f.Controls.Add(p);
+                f.Show();
+                p.Drag(100, 10, 130, 30);
+                Assert.Equal(new Point(80, 70), f.Location);
+            }
+        }
+
+        private class MovePanelProbe : MovePanel
+        {
+            public void Drag(int x, int y, int x2, int y2)
+            {
+                OnMouseDown(new MouseEventArgs(MouseButtons.Left, 1, x, y, 0));
+                OnMouseMove(new MouseEventArgs(MouseButtons.Left, 1, x2, y2, 0));
+                OnMouseUp(new MouseEventArgs(MouseButtons.Left, 1, x2, y2, 0));
+            }
+        }
+    }
+}
