@@ -24,7 +24,8 @@ namespace AppRes
                 for (int j = 0; j < 3; j++)
                 {
                     if (dx[i + 1] <= dx[i] || dy[j + 1] <= dy[j]) continue;
-                    g.DrawImage(image, Rectangle.FromLTRB(dx[i], dy[j], dx[i + 1], dy[j + 1]),
+                    // 用三点（平行四边形）重载：libgdiplus 的矩形重载在一边不拉伸时另一边也不拉伸
+                    g.DrawImage(image, new[] { new Point(dx[i], dy[j]), new Point(dx[i + 1], dy[j]), new Point(dx[i], dy[j + 1]) },
                         Rectangle.FromLTRB(sx[i], sy[j], sx[i + 1], sy[j + 1]), GraphicsUnit.Pixel);
                 }
             }
