@@ -466,7 +466,7 @@ namespace AppClient
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
             dm.GainList[ol.Name].Gain.Mute = ol.MuteValue;
             dm.GainList[ol.Name].Gain.Value = ol.Value;
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.GainList[ol.Name], (ushort)AppEnum.ObjType.Gain);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.GainList[ol.Name], (ushort)AppEnum.ObjType.Gain, false);
         }
         private void main_ValueChanged(object sender, EventArgs e)
         {
@@ -485,7 +485,7 @@ namespace AppClient
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
             string key = ol.Name + "_" + dm.Audio.InputMode.Mode;
             dm.McuGainList[key].Gain.Value = ol.Value;
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.McuGainList[key],(ushort)AppEnum.ObjType.Main);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.McuGainList[key],(ushort)AppEnum.ObjType.Main, false);
         }
         //for tm
         private void tm_Send_Elapsed(object sender, ElapsedEventArgs e)
@@ -495,11 +495,11 @@ namespace AppClient
             // as "Main_1".
             if (tm_Send.Channel.Contains("Out"))
             {
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.GainList[tm_Send.Channel], (ushort)AppEnum.ObjType.Gain);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.GainList[tm_Send.Channel], (ushort)AppEnum.ObjType.Gain, false);
             }
             else
             {
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.McuGainList[tm_Send.Channel],(ushort)AppEnum.ObjType.Main);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.McuGainList[tm_Send.Channel],(ushort)AppEnum.ObjType.Main, false);
             }
             tm_Send.Enabled = false;
         }
@@ -521,7 +521,7 @@ namespace AppClient
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
 
             dm.CompList[_chn].RmsDrc.Thrd = AppCommon.VoltTodB(thd.Value, _thdOffsetdB);
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.CompList[_chn], (ushort)AppEnum.ObjType.Gain);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.CompList[_chn], (ushort)AppEnum.ObjType.Gain, false);
         }
         private void Ratio_ValueChanged(object sender, EventArgs e)
         {
@@ -536,7 +536,7 @@ namespace AppClient
             DrcValueBar ctl = sender as DrcValueBar;
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
             dm.CompList[_chn].RmsDrc.Ratio = ctl.Value;
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.CompList[_chn], (ushort)AppEnum.ObjType.Gain);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.CompList[_chn], (ushort)AppEnum.ObjType.Gain, false);
         }
         private void drc_ValueChanged(object sender, EventArgs e)
         {
@@ -580,13 +580,13 @@ namespace AppClient
                     dm.CompList[_chn].RmsDrc.Release = dc.Value;
                     break;
             }
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.CompList[_chn], (ushort)AppEnum.ObjType.Gain);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.CompList[_chn], (ushort)AppEnum.ObjType.Gain, false);
         }
         //for tm
         private void tm_DrcSend_Elapsed(object sender, ElapsedEventArgs e)
         {
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.CompList[tm_DrcSend.Channel], (ushort)AppEnum.ObjType.Gain);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.CompList[tm_DrcSend.Channel], (ushort)AppEnum.ObjType.Gain, false);
             tm_DrcSend.Enabled = false;
         }
 
@@ -595,7 +595,7 @@ namespace AppClient
         {
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
             dm.CompList[_chn].RmsDrc.Bypass = drc_Bypass.Selected ? (byte)1 : (byte)0;
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.CompList[_chn], (ushort)AppEnum.ObjType.Gain);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.CompList[_chn], (ushort)AppEnum.ObjType.Gain, false);
         }
         //Delay
         private void delay_ValueChanged(object sender, EventArgs e)
@@ -634,7 +634,7 @@ namespace AppClient
         private void tm_Delay_Elapsed(object sender, ElapsedEventArgs e)
         {
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.DelayList[_chn], (ushort)AppEnum.ObjType.Gain);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.DelayList[_chn], (ushort)AppEnum.ObjType.Gain, false);
             tm_Delay.Enabled = false;
         }
 
@@ -658,7 +658,7 @@ namespace AppClient
                 udText_p.Value = 0;
             }
             SetPhaseImage();
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.GainList[_chn], (ushort)AppEnum.ObjType.Gain);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.GainList[_chn], (ushort)AppEnum.ObjType.Gain, false);
         }
 
         private void SetPhaseImage()
@@ -718,7 +718,7 @@ namespace AppClient
                     dm.GainList[_chn].Gain.Phase = 1;
                 }
             }
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.GainList[_chn], (ushort)AppEnum.ObjType.Gain);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.GainList[_chn], (ushort)AppEnum.ObjType.Gain, false);
         }
 
         /// <summary>
@@ -788,8 +788,8 @@ namespace AppClient
                 // pasted channel.
                 dm.HpfList[currSpk.Channel].Hlpf = (Hlpf)dm.HpfList[drs[0]["chn"].ToString()].Hlpf.Clone();
                 dm.LpfList[currSpk.Channel].Hlpf = (Hlpf)dm.LpfList[drs[0]["chn"].ToString()].Hlpf.Clone();
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.HpfList[currSpk.Channel], (ushort)AppEnum.ObjType.Gain);
-                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.LpfList[currSpk.Channel], (ushort)AppEnum.ObjType.Gain);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.HpfList[currSpk.Channel], (ushort)AppEnum.ObjType.Gain, false);
+                FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.LpfList[currSpk.Channel], (ushort)AppEnum.ObjType.Gain, false);
             }
             else
             {
@@ -798,7 +798,7 @@ namespace AppClient
                 for (int i = 0; i < dm.PeqList[currSpk.Channel].Length; i++)
                 {
                     dm.PeqList[currSpk.Channel][i].Peq = (Peq)dm.PeqList[drs[0]["chn"].ToString()][i].Peq.Clone();
-                    FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[currSpk.Channel][i], (ushort)AppEnum.ObjType.Gain);
+                    FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.PeqList[currSpk.Channel][i], (ushort)AppEnum.ObjType.Gain, false);
                 }
             }
             RefreshForm();
@@ -825,7 +825,7 @@ namespace AppClient
             // stored in Main's Unused1.
             byte value = Convert.ToByte(btn.Name.Replace("listen",""));
             dm.GainList["Main"].Gain.Unused1 = value;
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.GainList["Main"], (ushort)AppEnum.ObjType.Gain);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.GainList["Main"], (ushort)AppEnum.ObjType.Gain, false);
         }
 
         /// <summary>
