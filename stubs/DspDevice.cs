@@ -1,6 +1,7 @@
 // 替身 (stand-in): the simulated DSP device, the hardware at the other end of the USB HID link.
 // It joins the output reports written through SpecifiedDevice.SendData into frames with its own parser, handles
 // each frame on its own thread (dispatch on cmd in Process) and sends one reply frame back as input reports.
+// The main program's commands are in DspDevice.Main.cs.
 // Frame: A5 5A | u32 proId | u16 cmd | u16 len | payload[len] | u8 sum of proId..payload, little-endian;
 // reply payload = u32 err | data.
 // Settings: DSP_SIM_UNPLUGGED=1 unplugs it; DSP_SIM_PROID (hex, default FF03010B) is its product id.
@@ -101,17 +102,18 @@ namespace UsbLibrary
             uint err;
             try
             {
-                if (proId != ProId) err = ErrProId;
+                if (proId != ProId && cmd != Broadcast) err = ErrProId;
                 else switch (cmd)
                 {
                     case 0x100: err = Ask(req, rep); break;
                     case 0x101: err = DataLen(req, rep); break;
                     case 0x102: err = Block(req, rep); break;
                     case 0x103: err = PresetDel(req, rep); break;
-                    default: err = ErrCmd; break;
+                    default: err = MainCmd(cmd, req, rep); break;
                 }
             }
             catch (EndOfStreamException) { err = ErrLength; }
+            if (err == NoReply) return null;
 
             MemoryStream ms = new MemoryStream();
             BinaryWriter w = new BinaryWriter(ms);
