@@ -27,7 +27,7 @@ namespace DevOperate
         /// <summary>
         /// UsbDataSend.DevRecData 的处理：交给发送线程
         /// </summary>
-        public static void Rec(byte[] returndata, uint err)
+        internal static void Rec(byte[] returndata, uint err)
         {
             DataSend.Reply(returndata, err);
         }

@@ -20,7 +20,7 @@ namespace DevOperate
         /// <summary>
         /// 等应答的时间（毫秒）
         /// </summary>
-        public static int TimeOut = 1000;
+        const int TimeOut = 1000;
 
         static readonly object _lock = new object();
         static Thread _sendThd;
@@ -31,7 +31,7 @@ namespace DevOperate
         /// <summary>
         /// 建立设备的发送队列（已有则保留），并启动发送线程
         /// </summary>
-        public static FrameQueue AddDevice(string key)
+        internal static FrameQueue AddDevice(string key)
         {
             lock (_lock)
             {
@@ -48,7 +48,7 @@ namespace DevOperate
         /// <summary>
         /// 帧进入其设备的队列
         /// </summary>
-        public static void Send(DataFrame f)
+        internal static void Send(DataFrame f)
         {
             AddDevice(f.Key).Enqueue(f);
         }

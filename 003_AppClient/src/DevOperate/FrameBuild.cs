@@ -6,17 +6,17 @@ namespace DevOperate
 {
     /// <summary>
     /// 主程序的帧。帧格式只在 AppHelper.BuildFrame 中（0xA5 0x5A | u32 proId | u16 cmd | u16 len | 数据 | 校验）。
-    /// 数据区：参数对象写 = u16 地址 | 字段；参数对象读（0x06/0x1B）= u16 地址 | u8 预设号 | u16 字段长度，
-    /// 应答的数据即字段（设备未写过的地址答同样长度的零）；命令对象 = 字段。
+    /// 数据区：参数对象写 = u16 地址 | 字段；参数对象读（0x06/0x1B）= u16 地址 | u8 预设号（建帧时的 DevMess.PresetIndex）
+    /// | u16 字段长度，应答的数据即字段，收到后写回该对象（设备未写过的地址答同样长度的零）；命令对象 = 字段。
     /// 广播 0x01 与心跳 0x02 无数据；广播应答的数据为 ProDevInf。
     /// </summary>
     public static class FrameBuild
     {
-        public const ushort BroadcastCmd = 0x01;
-        public const ushort OnlineCmd = 0x02;
-        public const ushort ReadDsp = 0x06;
-        public const ushort ReadMcu = 0x1B;
-        public const ushort PresetInfo = 0x08;
+        internal const ushort BroadcastCmd = 0x01;
+        internal const ushort OnlineCmd = 0x02;
+        internal const ushort ReadDsp = 0x06;
+        internal const ushort ReadMcu = 0x1B;
+        internal const ushort PresetInfo = 0x08;
 
         /// <summary>
         /// 建帧，数据在建帧时复制。onlyBuild=false 时立即交给 DataSend 发送；reply=false 表示设备不应答
@@ -72,7 +72,7 @@ namespace DevOperate
     /// </summary>
     public class DataFrame
     {
-        public DataFrame(DataRow dev, string key, ushort cmd, byte[] data, bool reply, object target)
+        internal DataFrame(DataRow dev, string key, ushort cmd, byte[] data, bool reply, object target)
         {
             Dev = dev;
             Key = key;
@@ -82,11 +82,11 @@ namespace DevOperate
             Target = target;
         }
 
-        public DataRow Dev { get; private set; }
-        public string Key { get; private set; }
-        public ushort Cmd { get; private set; }
-        public byte[] Data { get; private set; }
-        public bool Reply { get; private set; }
-        public object Target { get; private set; }
+        internal DataRow Dev { get; private set; }
+        internal string Key { get; private set; }
+        internal ushort Cmd { get; private set; }
+        internal byte[] Data { get; private set; }
+        internal bool Reply { get; private set; }
+        internal object Target { get; private set; }
     }
 }
