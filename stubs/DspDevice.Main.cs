@@ -2,7 +2,7 @@
 // DspDevice.cs). It keeps each parameter object as an opaque byte blob keyed by the object's address: DSP parameters
 // (0x05 write / 0x06 read) per preset slot 0-21, slot 0 being the current setting; MCU parameters (0x1A / 0x1B)
 // once. Write payload: u16 addr | bytes. Read payload: u16 addr | u8 slot | u16 len; the reply data is the stored
-// blob, or len zero bytes for an address never written in that slot. 0x01 broadcast answers any product id with
+// blob, or no data for an address never written in that slot (the program then keeps its own value). 0x01 broadcast answers any product id with
 // u32 proId | u8 rev1 | u8 rev2 | u8 rev3 | u8 addr | u32 cpuid; 0x02 heartbeat answers with no data.
 using System.Collections.Generic;
 using System.IO;
@@ -85,7 +85,7 @@ namespace UsbLibrary
             ushort len = req.ReadUInt16();
             if (dsp != null && slot >= Slots) return ErrPreset;
             byte[] blob;
-            if (!(dsp == null ? _mcu : dsp[slot]).TryGetValue(addr, out blob)) blob = new byte[len];
+            if (!(dsp == null ? _mcu : dsp[slot]).TryGetValue(addr, out blob)) blob = new byte[0];
             rep.Write(blob);
             return 0;
         }

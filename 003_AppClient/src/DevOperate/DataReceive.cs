@@ -59,7 +59,7 @@ namespace DevOperate
                     return true;
                 case FrameBuild.ReadDsp:
                 case FrameBuild.ReadMcu:
-                    if (err == 0) Codec.FromBytes(payload, 4, f.Target);
+                    if (err == 0 && payload.Length > 4) Codec.FromBytes(payload, 4, f.Target);
                     break;
                 case FrameBuild.PresetInfo:
                     if (err == 0) ReadPresetInfo(f.Dev["mess"] as DevMess, payload);
