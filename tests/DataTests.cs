@@ -44,7 +44,8 @@ namespace Tests
                     Assert.Contains(r["filtermd"] + "_" + r["hs"], types);
                     Assert.Contains(r["filtermd"] + "_" + r["ls"], types);
                     Assert.InRange(Convert.ToUInt32(r["hp"].ToString()), 20u, Convert.ToUInt32(r["lp"].ToString()));
-                    Assert.InRange(Convert.ToByte(r["hbp"].ToString()) + Convert.ToByte(r["lbp"].ToString()), 0, 2);
+                    Assert.InRange(Convert.ToByte(r["hbp"].ToString()), 0, 1);
+                    Assert.InRange(Convert.ToByte(r["lbp"].ToString()), 0, 1);
                     Assert.NotNull(CSysMess.LangDt.Rows.Find(r["spkname"]));
                 }
                 Assert.Single(dt.Select("speakid=0 and spksite=0 and spkside=0"));
