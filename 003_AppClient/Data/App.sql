@@ -39,7 +39,7 @@ INSERT INTO Module (proid, module, chn, count, addr)
 -- 缺省值表 (CSysMess.DefValueDt[proid])：数值以文本保存，代码用 InvariantCulture 解析。
 -- PEQ Fc 每段一个值；GAIN Gain 依次为 Out0..Out7, Main；MCUGAIN Gain 依次为 Main_0..Main_4, Sub_0..Sub_4；
 -- COMP Thrd 单位 dB；DELAY Time 单位 ms，fixedval 为每 ms 的步数；
--- HPF Type fixedval 为 "类型名|斜率"，类型名 = 滤波方式_斜率(dB/Oct)，斜率为十六进制字节（即 dB/Oct 数）。
+-- HPF Type fixedval 为 "类型名|斜率"，类型名 = 滤波方式_斜率(dB/Oct)，斜率为十六进制字节：高 4 位为阶数（阶数×6 dB/Oct），低 4 位 1 为 Linkwitz-Riley（见 MyEqualizer.SetHlpSlope）。
 CREATE TABLE DefValue (proid TEXT, module TEXT, chntype TEXT, parmname TEXT, defvalue TEXT, maxvalue TEXT,
  minvalue TEXT, fixedval TEXT);
 WITH v (module, parmname, defvalue, maxvalue, minvalue, fixedval) AS (VALUES
