@@ -202,7 +202,10 @@ namespace AppClient
             {
                 pfc.AddMemoryFont((IntPtr)p, bytes.Length);
             }
-            return new Font(pfc.Families[0], size, style);
+            FontFamily family = pfc.Families[0];
+            // Mono's libgdiplus draws a private family's text as boxes; the installed family of the same name draws it.
+            if (Type.GetType("Mono.Runtime") != null) family = new FontFamily(family.Name);
+            return new Font(family, size, style);
         }
 
         /// <summary>
