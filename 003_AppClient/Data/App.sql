@@ -248,7 +248,15 @@ INSERT INTO LangText (code, L001, L002) VALUES
  ('Frm020.btn_Yes', '是', 'YES'),
  ('Frm020.btn_No', '否', 'NO'),
  ('Frm020.btn_Cancel', '取消', 'Cancel'),
- ('Frm020.myLable1', '警告', 'Warning');
+ ('Frm020.myLable1', '警告', 'Warning'),
+ ('Frm014.myLable1', '提示', 'Information'),
+ ('Frm014.btn_Ok', '确定', 'OK'),
+ ('FrmSearch.myLable1', '查找DSP', 'Search DSP'),
+ ('FrmSearch.btn_Cancel', '取消', 'Cancel'),
+ ('FrmSelect.myLable1', '离线模式', 'Offline Mode'),
+ ('FrmSelect.lbl_Text', '未找到DSP，请选择离线使用的产品：', 'No DSP found. Select the product to work with offline:'),
+ ('FrmSelect.btn_Ok', '确定', 'OK'),
+ ('FrmSelect.btn_Cancel', '取消', 'Cancel');
 
 -- 日志 (LogHelper.WriteLog)
 CREATE TABLE Log (id INTEGER PRIMARY KEY AUTOINCREMENT, logtime TEXT, message TEXT, detail TEXT);

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using AppRes;
 using System.Drawing;
 using AppControl;
+using DevOperate;
 
 namespace AppClient
 {

@@ -1,4 +1,5 @@
 using System.Drawing;
+using System.Drawing.Imaging;
 using System.IO;
 
 namespace AppRes
@@ -12,7 +13,12 @@ namespace AppRes
         {
             Stream s = typeof(ImageHelper).Assembly.GetManifestResourceStream(name);
             if (s == null) throw new FileNotFoundException("Embedded image not found", name);
-            return Image.FromStream(s);
+            Image img = Image.FromStream(s);
+            // libgdiplus (Mono) 不在屏幕上画 24 位图（如 JPEG），透明控件叠在其上时也画不出来：换成 32 位的副本
+            if (img.PixelFormat != PixelFormat.Format24bppRgb) return img;
+            Image copy = new Bitmap(img);
+            img.Dispose();
+            return copy;
         }
     }
 }
