@@ -1,0 +1,216 @@
+using System;
+using System.Collections.Generic;
+using System.Data;
+using System.Diagnostics;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using AppClient;
+using AppControl;
+using AppHelper;
+using DevOperate;
+using UsbLibrary;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The start of AppClient (J1-J3) through FrmMain's own code, against the simulated DSP. The dialogs it shows
+    /// modally (FrmSelect, the wizard Frm004-Frm007) are answered by a timer, as the user would.
+    /// </summary>
+    public class AppStartTests : IDisposable
+    {
+        private readonly System.Windows.Forms.Timer _user = new System.Windows.Forms.Timer { Interval = 50 };
+        private readonly HashSet<Form> _answered = new HashSet<Form>();
+        private readonly List<string> _seen = new List<string>();
+        private Action<Form> _answer = f => { };
+        private FrmMain _main;
+
+        public AppStartTests()
+        {
+            CSysMess.LoadData();
+            CSysMess.SysLang = "L002";
+            CSysMess.ProjectDt = null;
+            CSysMess.CurDevRow = null;
+            DspDevice.ProId = 0xFF03010B;
+            DspDevice.Unplugged = false;
+            UsbDataSend.CloseUSB();
+            _user.Tick += delegate
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    if (!f.Visible || f is FrmMain || f is FrmSearch || !f.TopLevel || !_answered.Add(f)) continue;
+                    _seen.Add(f.Name);
+                    _answer(f);
+                }
+            };
+            _user.Start();
+        }
+
+        public void Dispose()
+        {
+            _user.Dispose();
+            if (_main != null)
+            {
+                // FrmMain's closing ends the process, and its static hooks would outlive it
+                Field<MyTimer>(_main, "tm_OnlineTest").Enabled = false;
+                Field<MyTimer>(_main, "tm_Broadcast").Enabled = false;
+                _main.FormClosing -= Hook<FormClosingEventHandler>("FrmMain_FormClosing");
+                DataReceive.OnLineState -= Hook<Action<string>>("SetState");
+                DataReceive.InitiEvents -= Hook<Action<string, BaseMode, ProDevInf>>("InitiEvents");
+                DataReceive.RecAckEvents -= Hook<Action<string, uint>>("ReadForAck");
+                UsbDataSend.DevOffLine -= Hook<Action<string>>("Broadcast_Event");
+                _main.Dispose();
+            }
+            CSysMess.ProjectDt = null;
+            UsbDataSend.CloseUSB();
+            DspDevice.Unplugged = false;
+        }
+
+        private T Hook<T>(string method) where T : class
+        {
+            return Delegate.CreateDelegate(typeof(T), _main, method) as T;
+        }
+
+        private static T Field<T>(object o, string name)
+        {
+            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
+        }
+
+        private static void Call(object o, string name)
+        {
+            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { o, EventArgs.Empty });
+        }
+
+        private static void Pump(Func<bool> done)
+        {
+            DateTime end = DateTime.Now.AddSeconds(30);
+            while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(5); }
+            Assert.True(done());
+        }
+
+        private static DevMess Mess()
+        {
+            return (DevMess)CSysMess.CurDevRow["mess"];
+        }
+
+        private MyTextScreen Screen()
+        {
+            Control pBox = Field<PictureBox>(_main, "pBox");
+            Assert.Same(pBox.Controls["Frm001"], pBox.Controls[0]);             // the Xover page is in front
+            return (MyTextScreen)pBox.Controls["Frm001"].Controls.Find("txt_Screen", true)[0];
+        }
+
+        /// <summary>
+        /// Writes obj to the device through a row of its own and waits for the acknowledgement
+        /// </summary>
+        private static void Send(DataRow dev, object obj, ushort cmd)
+        {
+            FrameBuild.BuildFrame(dev, obj, cmd, false);
+            Pump(() => DataSend.DevFrameList[dev["guid"].ToString()].Count == 0);
+        }
+
+        private static DataRow Device()
+        {
+            DevHelper.InlitTable();
+            DataRow dev = CSysMess.ProjectDt.NewRow();
+            dev["guid"] = Guid.NewGuid().ToString();
+            dev["proid"] = 0xFF03010Bu;
+            dev["mess"] = DevHelper.InlitDevMess(CSysMess.ModuleDt[0xFF03010B], CSysMess.DefValueDt[0xFF03010B], dev);
+            ((DevMess)dev["mess"]).Online = true;
+            CSysMess.ProjectDt = null;
+            return dev;
+        }
+
+        private void Start()
+        {
+            _main = new FrmMain();                                  // FrmSearch, then FrmSelect when it finds nothing
+            _main.Show();
+        }
+
+        [Fact]
+        public void WithTheDspPluggedInItIsFoundReadAndConfiguredAndTheXoverPageShowsItConnected()
+        {
+            Assert.True(UsbDataSend.USBConect());
+            DataRow dev = Device();
+            DevMess old = (DevMess)dev["mess"];
+            old.DelayList["Out3"].Delay.Time = 5.5f;
+            old.McuGainList["Sub_2"].Gain.Value = -33;
+            Send(dev, old.DelayList["Out3"], 5);
+            Send(dev, old.McuGainList["Sub_2"], 26);
+            UsbDataSend.CloseUSB();
+
+            float[] read = null;
+            _answer = f =>
+            {
+                if (f is Frm004) read = new[] { Mess().DelayList["Out3"].Delay.Time, Mess().McuGainList["Sub_2"].Gain.Value };
+                if (f is Frm007)
+                {
+                    MyComboBox ch1 = (MyComboBox)f.Controls.Find("Out0", true)[0];
+                    ch1.SelectedIndex = ch1.Items.FindIndex(i => i.Tag.ToString() == "0,1,7");   // FL Fullrange
+                }
+                Call(f, "btn_Next_Click");
+            };
+            Start();
+            Pump(() => _seen.Contains("Frm007") && !Field<bool>(_main, "_isRead"));
+
+            Assert.Equal(new[] { "Frm004", "Frm005", "Frm006", "Frm007" }, _seen);
+            Assert.Equal(new[] { 5.5f, -33f }, read);                               // the full read brought the device's values
+            Assert.True(Mess().Online);
+            Assert.True(CSysMess.Connected);
+            Assert.Equal(new[] { "Firmware: 1.0.2", "DSP T8-010B connected" }, new[] { Screen().OnlineText, Screen().ConnectText });
+            Assert.False(Screen().ShowBar);
+            Assert.True(Field<PictureBox>(_main, "pBox").Enabled);
+
+            // the wizard's result is in the device's memory B and its channel layout in the MCU
+            DevMess m = Mess();
+            m.HpfList["Out0"].Hlpf.Fc = 0;
+            m.ChModeList["Out0"].ChMode.Speaker = 0;
+            m.PresetIndex = 3;
+            Send(CSysMess.CurDevRow, m.HpfList["Out0"], 6);
+            Send(CSysMess.CurDevRow, m.ChModeList["Out0"], 27);
+            Assert.Equal(new object[] { 80u, (byte)7 }, new object[] { m.HpfList["Out0"].Hlpf.Fc, m.ChModeList["Out0"].ChMode.Speaker });
+        }
+
+        [Fact]
+        public void WithoutTheDspTheSearchGivesUpAtOnceAndTheChosenProductOpensOffline()
+        {
+            DspDevice.Unplugged = true;
+            Stopwatch sw = Stopwatch.StartNew();
+            long selectShown = 0;
+            int offered = 0;
+            _answer = f =>
+            {
+                selectShown = sw.ElapsedMilliseconds;
+                MyComboBox product = (MyComboBox)f.Controls.Find("cob_Product", true)[0];
+                offered = product.Items.Count;
+                product.SelectedIndex = product.Items.FindIndex(i => i.Text == "DSP T8-0102");
+                Call(f, "btn_Cancel_Click");
+            };
+            Start();
+
+            Assert.Equal(new[] { "FrmSelect" }, _seen);
+            Assert.InRange(selectShown, 0, 2000);
+            Assert.Equal(CSysMess.DevListDt.Rows.Count, offered);
+            Assert.Equal(0xFF030102u, Convert.ToUInt32(CSysMess.CurDevRow["proid"]));
+            Assert.False(Mess().Online);
+            Assert.Equal(new[] { "Firmware: --", "DSP T8 not connected" }, new[] { Screen().OnlineText, Screen().ConnectText });
+            Assert.False(Field<System.Windows.Forms.Timer>(_main, "timer1").Enabled);  // no wizard offline
+        }
+
+        [Fact]
+        public void ASearchThatGetsNoAnswerEndsWithCancelAfterItsTimeOutWithNoBroadcastLeft()
+        {
+            Assert.True(UsbDataSend.USBConect());
+            DspDevice.Unplugged = true;                                             // open, but it no longer answers
+            Stopwatch sw = Stopwatch.StartNew();
+            using (FrmSearch f = new FrmSearch())
+            {
+                Assert.Equal(DialogResult.Cancel, f.ShowDialog());
+            }
+            Assert.InRange(sw.ElapsedMilliseconds, 3000, 6000);
+            Assert.All(DataSend.DevFrameList.Values, q => Assert.Equal(0, q.Count));
+        }
+    }
+}
