@@ -103,6 +103,7 @@ namespace AppClient
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "FrmSearch";
             this.Load += new System.EventHandler(this.FrmSearch_Load);
+            this.FormClosing += new System.Windows.Forms.FormClosingEventHandler(this.FrmSearch_FormClosing);
             this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.FrmSearch_FormClosed);
             ((System.ComponentModel.ISupportInitialize)(this.btn_Cancel)).EndInit();
             this.pnl_Main.ResumeLayout(false);

@@ -20,7 +20,7 @@ namespace AppClient
 
         private readonly string _key = CCommon.BuiltNewKey();   //广播用的队列键，不在设备表中
         private DateTime _end;
-        private bool _inFlight = false;
+        private bool _inFlight = false;       //广播已发出，还没有应答或超时
         private bool _cancel = false;
         private int _num = 0;
 
@@ -56,12 +56,12 @@ namespace AppClient
         }
 
         /// <summary>
-        /// 一次广播结束（answered：设备应答了 proId）：已知产品则 OK，未知产品、超时或取消则 Cancel，否则再广播
+        /// 一次广播结束（answered：设备应答了 proId）：已知产品则 OK，未知产品、超时或用户取消则 Cancel，否则再广播
         /// </summary>
         private void Answer(uint proId, bool answered)
         {
             _inFlight = false;
-            if (CSysMess.ModuleDt.ContainsKey(proId) && CSysMess.DefValueDt.ContainsKey(proId))
+            if (!_cancel && CSysMess.ModuleDt.ContainsKey(proId) && CSysMess.DefValueDt.ContainsKey(proId))
             {
                 ProId = proId;
                 this.DialogResult = DialogResult.OK;
@@ -83,8 +83,16 @@ namespace AppClient
 
         private void btn_Cancel_Click(object sender, EventArgs e)
         {
+            this.DialogResult = DialogResult.Cancel;
+            this.Close();
+        }
+
+        private void FrmSearch_FormClosing(object sender, FormClosingEventArgs e)
+        {
+            //广播在途时等它结束再关闭（Answer 关闭），窗口关闭后不留本窗口的广播
+            if (!_inFlight) return;
             _cancel = true;
-            if (!_inFlight) Answer(0, false);
+            e.Cancel = true;
         }
 
         private void FrmSearch_FormClosed(object sender, FormClosedEventArgs e)
