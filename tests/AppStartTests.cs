@@ -19,82 +19,8 @@ namespace Tests
     /// The start of AppClient (J1-J3) through FrmMain's own code, against the simulated DSP. The dialogs it shows
     /// modally (FrmSelect, the wizard Frm004-Frm007) are answered by a timer, as the user would.
     /// </summary>
-    public class AppStartTests : IDisposable
+    public class AppStartTests : AppHarness
     {
-        private readonly System.Windows.Forms.Timer _user = new System.Windows.Forms.Timer { Interval = 50 };
-        private readonly HashSet<Form> _answered = new HashSet<Form>();
-        private readonly List<string> _seen = new List<string>();
-        private Action<Form> _answer = f => { };
-        private FrmMain _main;
-
-        public AppStartTests()
-        {
-            CSysMess.LoadData();
-            CSysMess.SysLang = "L002";
-            CSysMess.ProjectDt = null;
-            CSysMess.CurDevRow = null;
-            DspDevice.ProId = 0xFF03010B;
-            DspDevice.Unplugged = false;
-            UsbDataSend.CloseUSB();
-            _user.Tick += delegate
-            {
-                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
-                {
-                    if (!f.Visible || f is FrmMain || f is FrmSearch || !f.TopLevel || !_answered.Add(f)) continue;
-                    _seen.Add(f.Name);
-                    _answer(f);
-                }
-            };
-            _user.Start();
-        }
-
-        public void Dispose()
-        {
-            _user.Dispose();
-            if (_main != null)
-            {
-                // FrmMain's closing ends the process, and its static hooks would outlive it
-                Field<MyTimer>(_main, "tm_OnlineTest").Enabled = false;
-                Field<MyTimer>(_main, "tm_Broadcast").Enabled = false;
-                _main.FormClosing -= Hook<FormClosingEventHandler>("FrmMain_FormClosing");
-                DataReceive.OnLineState -= Hook<Action<string>>("SetState");
-                DataReceive.InitiEvents -= Hook<Action<string, BaseMode, ProDevInf>>("InitiEvents");
-                DataReceive.RecAckEvents -= Hook<Action<string, uint>>("ReadForAck");
-                UsbDataSend.DevOffLine -= Hook<Action<string>>("Broadcast_Event");
-                _main.Dispose();
-            }
-            CSysMess.ProjectDt = null;
-            UsbDataSend.CloseUSB();
-            DspDevice.Unplugged = false;
-        }
-
-        private T Hook<T>(string method) where T : class
-        {
-            return Delegate.CreateDelegate(typeof(T), _main, method) as T;
-        }
-
-        private static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
-        private static void Call(object o, string name)
-        {
-            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { o, EventArgs.Empty });
-        }
-
-        private static void Pump(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(30);
-            while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(5); }
-            Assert.True(done());
-        }
-
-        private static DevMess Mess()
-        {
-            return (DevMess)CSysMess.CurDevRow["mess"];
-        }
-
         private MyTextScreen Screen()
         {
             Control pBox = Field<PictureBox>(_main, "pBox");
@@ -123,11 +49,6 @@ namespace Tests
             return dev;
         }
 
-        private void Start()
-        {
-            _main = new FrmMain();                                  // FrmSearch, then FrmSelect when it finds nothing
-            _main.Show();
-        }
 
         [Fact]
         public void WithTheDspPluggedInItIsFoundReadAndConfiguredAndTheXoverPageShowsItConnected()
