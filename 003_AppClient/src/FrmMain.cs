@@ -1395,6 +1395,7 @@ namespace AppClient
             if (mess.PresetFlag[index] == 0) return;
             if (mess.Online)
             {
+                PresetLoadNo = (int)mess.BootPreset;
                 DevArchive archive = AppCommon.BuildArchive(CSysMess.CurDevRow);
                 mess.Aarhive[0] = archive;
                 _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, index, false);

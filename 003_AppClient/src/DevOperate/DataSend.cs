@@ -105,6 +105,7 @@ namespace DevOperate
             DevMess mess = f.Dev == null ? null : f.Dev["mess"] as DevMess;
             bool broadcast = f.Cmd == FrameBuild.BroadcastCmd;
             if (!broadcast && (mess == null || !mess.Online)) return;//脱机：不发送
+            if (broadcast) UsbDataSend.USBConect();//寻找设备：脱机或升级后端口已关，先打开
             KeyValuePair<byte[], uint> r;
             while (_replies.TryDequeue(out r)) { }
             UsbDataSend.SendThreadStart();//升级窗口关闭时会停掉它
