@@ -219,6 +219,14 @@ namespace Tests
                 fac.Presets[4].GainList["Out0"].Gain.Value, fac.Presets[5].GainList["Out0"].Gain.Value, fac.PresetNames[3], fac.BootPreset, (int)m.PresetIndex, Level() });
             Assert.Equal(m.InputConfig.InputCfg.HiLevel, fac.InputCfg.InputCfg.HiLevel);
             Assert.NotNull(fac.McuPreset);
+
+            Send(new ProReset { MdIndex = 32 }, 0x16);                     // a DSP with no memory stored
+            Send(new ProPresetInfoGet(), 0x08);
+            _answer = f => Answer(f, null, PathOf("none.MF"));
+            Menu("ts_SaveAll").PerformClick();
+            Idle();
+            fac = Load(PathOf("none.MF"));
+            Assert.Equal(new object[] { null, -3f }, new object[] { fac.Presets[2], fac.Presets[0].GainList["Out0"].Gain.Value });
         }
 
         [Fact]

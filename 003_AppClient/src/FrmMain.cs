@@ -1541,6 +1541,7 @@ namespace AppClient
                     frm001.ShowBar(_barCount, txt);
                     frm002.ShowBar(_barCount, txt);
                 }
+                else SaveFac(_fac, _savePath);
                 PresetLoadNo = 2;
                 for (int i = PresetLoadNo; i < _fac.Presets.Length; i++)
                 {
