@@ -146,6 +146,16 @@ namespace Tests
         }
 
         /// <summary>
+        /// A click on memory button i (0 = A), Frm020 answered with button; waits for the recall
+        /// </summary>
+        protected void Memory(int i, string button)
+        {
+            _answer = f => Answer(f, button);
+            Pick("btn_Preset", i);
+            Idle();
+        }
+
+        /// <summary>
         /// Answers a dialog: a file dialog gets path typed in and Save/Open; the others the button named; the
         /// message shown is kept in _said
         /// </summary>

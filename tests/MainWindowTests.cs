@@ -42,9 +42,7 @@ namespace Tests
             Online();
             DevMess m = Mess();
             float def = Level();
-            _answer = f => Answer(f, "btn_Yes_Click");
-            Pick("btn_Preset", 1);
-            Idle();
+            Memory(1, "btn_Yes_Click");
             SetLevel(-5);
             _answer = f => Answer(f, "btn_No_Click");
             Menu("ts_Reset").PerformClick();

@@ -52,22 +52,16 @@ namespace Tests
             DevMess m = Mess();
             float def = Level();
             SetLevel(-12);
-            _answer = f => Answer(f, "btn_Yes_Click");
-            Pick("btn_Preset", 1);                                         // B, keeping A's edit
-            Idle();
+            Memory(1, "btn_Yes_Click");                                    // B, keeping A's edit
             Assert.Equal(new[] { AppCommon.GetText("C0019") }, _said);
             Assert.Equal(new object[] { def, def, -12f, -12f, 3u, 3u }, new object[] { Level(), Level(0), Level(2), m.Aarhive[2].GainList["Out0"].Gain.Value, m.BootPreset, m.CurrentPreset });
 
             SetLevel(-20);
-            _answer = f => Answer(f, "btn_No_Click");
-            Pick("btn_Preset", 2);                                         // C, dropping B's edit
-            Idle();
+            Memory(2, "btn_No_Click");                                     // C, dropping B's edit
             Assert.Equal(new object[] { def, def, def, 4u, 2 }, new object[] { Level(), Level(3), Level(0), m.BootPreset, Buttons("btn_Preset").SelectedIndex });
 
             SetLevel(-6);
-            _answer = f => Answer(f, "btn_Cancel_Click");
-            Pick("btn_Preset", 0);
-            Idle();
+            Memory(0, "btn_Cancel_Click");
             Assert.Equal(new object[] { -6f, -6f, -12f, 4u, 2 }, new object[] { Level(), Level(0), Level(2), m.BootPreset, Buttons("btn_Preset").SelectedIndex });
         }
 
@@ -134,8 +128,7 @@ namespace Tests
             DevMess m = Mess();
             float def = Level();
             m.GainList["Out0"].Gain.Value = -8;
-            _answer = f => Answer(f, "btn_Yes_Click");
-            Pick("btn_Preset", 1);                                         // J15
+            Memory(1, "btn_Yes_Click");                                    // J15
             Assert.Equal(new object[] { -8f, def, 3u }, new object[] { m.Aarhive[2].GainList["Out0"].Gain.Value, Level(), m.BootPreset });
 
             m.GainList["Out0"].Gain.Value = -4;
