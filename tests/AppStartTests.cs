@@ -73,7 +73,7 @@ namespace Tests
             return Delegate.CreateDelegate(typeof(T), _main, method) as T;
         }
 
-        private static T Field<T>(object o, string name)
+        internal static T Field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
@@ -83,7 +83,7 @@ namespace Tests
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { o, EventArgs.Empty });
         }
 
-        private static void Pump(Func<bool> done)
+        internal static void Pump(Func<bool> done)
         {
             DateTime end = DateTime.Now.AddSeconds(30);
             while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(5); }
@@ -105,13 +105,13 @@ namespace Tests
         /// <summary>
         /// Writes obj to the device through a row of its own and waits for the acknowledgement
         /// </summary>
-        private static void Send(DataRow dev, object obj, ushort cmd)
+        internal static void Send(DataRow dev, object obj, ushort cmd)
         {
             FrameBuild.BuildFrame(dev, obj, cmd, false);
             Pump(() => DataSend.DevFrameList[dev["guid"].ToString()].Count == 0);
         }
 
-        private static DataRow Device()
+        internal static DataRow Device()
         {
             DevHelper.InlitTable();
             DataRow dev = CSysMess.ProjectDt.NewRow();

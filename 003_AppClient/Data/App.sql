@@ -195,6 +195,12 @@ INSERT INTO LangText (code, L001, L002) VALUES
  ('L_Subwoofer', '左低音炮', 'L Subwoofer'),
  ('R_Subwoofer', '右低音炮', 'R Subwoofer'),
  ('C_Subwoofer', '中置低音炮', 'C Subwoofer'),
+ -- 分频页 (Frm001)：高低通、滤波方式、放大按钮
+ ('Frm001.Hpf', '高通', 'HPF'),
+ ('Frm001.Lpf', '低通', 'LPF'),
+ ('Frm001.btn_Zoom', '放大曲线', 'Zoom EQ'),
+ ('ButterWorth', '巴特沃斯', 'ButterWorth'),
+ ('Linkwitz', '林克维茨', 'Linkwitz'),
  -- 对话框
  ('Frm003.btn_Yes', '是', 'YES'),
  ('Frm003.btn_No', '否', 'NO'),
