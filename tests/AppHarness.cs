@@ -78,9 +78,9 @@ namespace Tests
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
 
-        protected static void Call(object o, string name)
+        protected static void Call(object o, string name, object sender = null)
         {
-            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { o, EventArgs.Empty });
+            o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { sender ?? o, EventArgs.Empty });
         }
 
         protected static void Pump(Func<bool> done)
@@ -93,6 +93,34 @@ namespace Tests
         protected static DevMess Mess()
         {
             return (DevMess)CSysMess.CurDevRow["mess"];
+        }
+
+        protected MyTextScreen Screen()
+        {
+            Control pBox = Field<PictureBox>(_main, "pBox");
+            Assert.Same(pBox.Controls["Frm001"], pBox.Controls[0]);             // the Xover page is in front
+            return (MyTextScreen)pBox.Controls["Frm001"].Controls.Find("txt_Screen", true)[0];
+        }
+
+        /// <summary>
+        /// Writes obj to the device through a row of its own and waits for the acknowledgement
+        /// </summary>
+        protected static void Send(DataRow dev, object obj, ushort cmd)
+        {
+            FrameBuild.BuildFrame(dev, obj, cmd, false);
+            Pump(() => DataSend.DevFrameList[dev["guid"].ToString()].Count == 0);
+        }
+
+        protected static DataRow Device()
+        {
+            DevHelper.InlitTable();
+            DataRow dev = CSysMess.ProjectDt.NewRow();
+            dev["guid"] = Guid.NewGuid().ToString();
+            dev["proid"] = 0xFF03010Bu;
+            dev["mess"] = DevHelper.InlitDevMess(CSysMess.ModuleDt[0xFF03010B], CSysMess.DefValueDt[0xFF03010B], dev);
+            ((DevMess)dev["mess"]).Online = true;
+            CSysMess.ProjectDt = null;
+            return dev;
         }
 
         protected void Start()

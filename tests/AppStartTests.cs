@@ -21,35 +21,6 @@ namespace Tests
     /// </summary>
     public class AppStartTests : AppHarness
     {
-        private MyTextScreen Screen()
-        {
-            Control pBox = Field<PictureBox>(_main, "pBox");
-            Assert.Same(pBox.Controls["Frm001"], pBox.Controls[0]);             // the Xover page is in front
-            return (MyTextScreen)pBox.Controls["Frm001"].Controls.Find("txt_Screen", true)[0];
-        }
-
-        /// <summary>
-        /// Writes obj to the device through a row of its own and waits for the acknowledgement
-        /// </summary>
-        private static void Send(DataRow dev, object obj, ushort cmd)
-        {
-            FrameBuild.BuildFrame(dev, obj, cmd, false);
-            Pump(() => DataSend.DevFrameList[dev["guid"].ToString()].Count == 0);
-        }
-
-        private static DataRow Device()
-        {
-            DevHelper.InlitTable();
-            DataRow dev = CSysMess.ProjectDt.NewRow();
-            dev["guid"] = Guid.NewGuid().ToString();
-            dev["proid"] = 0xFF03010Bu;
-            dev["mess"] = DevHelper.InlitDevMess(CSysMess.ModuleDt[0xFF03010B], CSysMess.DefValueDt[0xFF03010B], dev);
-            ((DevMess)dev["mess"]).Online = true;
-            CSysMess.ProjectDt = null;
-            return dev;
-        }
-
-
         [Fact]
         public void WithTheDspPluggedInItIsFoundReadAndConfiguredAndTheXoverPageShowsItConnected()
         {

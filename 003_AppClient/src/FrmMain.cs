@@ -734,6 +734,76 @@ namespace AppClient
                         DataSend.DevFrameList[key].Enqueue(_tempDic.Dequeue());
                     }
                     break;
+                case 6://复制其他输入的预设
+                    if (_tempDic.Count == 0)
+                    {
+                        if (_getting)
+                        {
+                            _fac.Presets[PresetLoadNo] = AppCommon.BuildArchive(CSysMess.CurDevRow);
+                            _fac.PresetNames[PresetLoadNo] = mess.ArchiveNames[PresetLoadNo];
+                            PresetLoadNo++;
+                            if (PresetLoadNo <= _maxpreset)
+                            {
+                                _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
+                            }
+                            else
+                            {
+                                _getting = false;
+                                _setting = true;
+                                PresetLoadNo = _maxpreset - 3;
+                            }
+                        }
+                        else if (_setting)
+                        {
+                            PresetLoadNo++;
+                        }
+                        if (_setting && PresetLoadNo <= _maxpreset)
+                        {
+                            //写入当前设置（保留本输入的输入模式、混音和输出模式），存入本输入的预设
+                            int i = PresetLoadNo - (_maxpreset - 3);
+                            AppCommon.TbCurrPreset(mess, _fac.Presets[PresetLoadNo]);
+                            mess.InputMode = (ProInputMode)_inMd.Clone();
+                            foreach (string n in _mixList.Keys)
+                            {
+                                mess.MixerList[n] = (ProMixer)_mixList[n].Clone();
+                            }
+                            foreach (string n in _tempOutputMdList.Keys)
+                            {
+                                mess.OutModeList[n] = (ProOutMode)_tempOutputMdList[n].Clone();
+                            }
+                            _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, 0, false);
+                            ProPresetSave pm = new ProPresetSave();
+                            pm.PresetNo = (uint)(_inMd.InputMode.Mode * 4 + 2 + i);
+                            pm.PresetName = Encoding.GetEncoding("utf-8").GetBytes(arr[i]);
+                            mess.ArchiveNames[pm.PresetNo] = arr[i];
+                            mess.PresetFlag[pm.PresetNo] = 1;
+                            _tempDic.Enqueue(FrameBuild.BuildFrame(CSysMess.CurDevRow, pm, 0x09));
+                        }
+                        else if (_setting)
+                        {
+                            //全部写完：恢复原来的当前设置
+                            _setting = false;
+                            AppCommon.TbCurrPreset(mess, _fac.Presets[0]);
+                            _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, 0, false);
+                        }
+                        else if (!_getting)
+                        {
+                            mess.PresetIndex = 0;
+                            _readMark = 0;
+                            PresetLoadNo = (int)mess.BootPreset;
+                            SetRecivEnable(true);
+                            _isRead = false;
+                            frm001.HideBar();
+                            frm002.HideBar();
+                            RefrshForm();
+                            break;
+                        }
+                    }
+                    _barCount--;
+                    frm001.SetBarValue(-_barCount);
+                    frm002.SetBarValue(-_barCount);
+                    DataSend.DevFrameList[key].Enqueue(_tempDic.Dequeue());
+                    break;
                 case 7://存储预设
                     if (_tempDic.Count == 0)
                     {
@@ -1467,7 +1537,7 @@ namespace AppClient
                 _isAddFrame = true;
                 mess.PresetIndex = (byte)PresetLoadNo;
                 _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
-                _barCount = _tempDic.Count * 8 - 144 + 10;
+                _barCount = _tempDic.Count * 9 + 4;
                 _getting = true;
                 SetRecivEnable(false);
                 Frm001 frm001 = pBox.Controls["Frm001"] as Frm001;
