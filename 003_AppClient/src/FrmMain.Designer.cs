@@ -310,7 +310,6 @@ namespace AppClient
             this.ts_CopyMemOther.Name = "ts_CopyMemOther";
             this.ts_CopyMemOther.Size = new System.Drawing.Size(188, 22);
             this.ts_CopyMemOther.Text = "Copy memory from others";
-            this.ts_CopyMemOther.Visible = false;
             // 
             // ts_Hilevel
             // 
