@@ -55,11 +55,6 @@ namespace AppClient
             Ratio.Places = 0;
             Ratio.Unit = ":1";
 
-            // Both connection images are loaded once for the current language. SetState only swaps
-            // between them, so a language change made later keeps the old images here.
-            onlineImg = ImageHelper.GetImage("ImageRes." + CSysMess.SystemSet.SysLang + ".Pages.Online.png");
-            offlineImg = ImageHelper.GetImage("ImageRes."+ CSysMess.SystemSet.SysLang + ".Pages.Offline.png");
-
             foreach (Control c in pnl_Spk.Controls)
             {
                 if (!(c is SpeakControl))
@@ -892,6 +887,11 @@ namespace AppClient
         /// </summary>
         public void SetLanguage()
         {
+            // Both connection images are loaded for the current language; SetState only swaps
+            // between them.
+            onlineImg = ImageHelper.GetImage("ImageRes." + CSysMess.SystemSet.SysLang + ".Pages.Online.png");
+            offlineImg = ImageHelper.GetImage("ImageRes."+ CSysMess.SystemSet.SysLang + ".Pages.Offline.png");
+            pBox_Online.Image = _online ? onlineImg : offlineImg;
             if (HavedSub())
             {
                 if (!pb_Sub.Visible)
