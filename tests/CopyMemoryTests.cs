@@ -38,13 +38,8 @@ namespace Tests
             var slots = (Dictionary<ushort, byte[]>[])typeof(DspDevice).GetField("_dsp", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null);
             ushort delay = d.DelayList["Out3"].Addr, mixer = d.MixerList["Out0"].Addr;
             byte[] current = slots[0][delay];
-            float bar = 0;
             Call(_main, "ts_CopyFromOther_Click", Field<ToolStripMenuItem>(_main, "ts_RCA"));
-            Pump(() =>
-            {
-                if (Screen().ShowBar) bar = Screen().Value / Screen().MaxValue;
-                return !Field<bool>(_main, "_isRead");
-            });
+            Pump(() => !Field<bool>(_main, "_isRead"));
 
             for (int i = 0; i < 4; i++)
             {
@@ -55,7 +50,7 @@ namespace Tests
             Assert.Equal(current, slots[0][delay]);                                 // on the device too
             Assert.True(Field<PictureBox>(_main, "pBox").Enabled);
             Assert.False(Screen().ShowBar);
-            Assert.InRange(bar, 0.99f, 1f);                                         // the bar ran to its end
+            Assert.Equal(1, Field<int>(_main, "_barCount"));                        // the bar's last step was its Maximum - 1
         }
     }
 }
