@@ -48,7 +48,6 @@ namespace AppClient
             udText_ms.Unit = "";
             udText_in.Unit = "";
             udText_cm.Unit = "";
-            udText_p.Places = 0;
             // ToList hands the control its own copy, so changes the control makes to its list do
             // not reach valuelist.
             Ratio.ValueList = valuelist.ToList();
@@ -356,9 +355,9 @@ namespace AppClient
             // "Sub_0".
             Main.Value = dm.McuGainList["Main_" + dm.Audio.InputMode.Mode].Gain.Value;
             Sub.Value = dm.McuGainList["Sub_" + dm.Audio.InputMode.Mode].Gain.Value;
-            // A Phase value of 0 means 180°, and 1 means 0°. tb_p is scaled ×1000, so 180° is
-            // 180000.
-            udText_p.Value = dm.GainList[_chn].Gain.Phase == 0 ? 180 : 0;
+            // A Phase value of 0 means 180°, and 1 means 0°; a subwoofer shows its fine phase (Unused1
+            // 0..32). tb_p is scaled ×1000, so 180° is 180000.
+            udText_p.Value = dm.ChModeList[_chn].ChMode.Speaker == 8 ? dm.GainList[_chn].Gain.Unused1 * 180f / 32 : dm.GainList[_chn].Gain.Phase == 0 ? 180 : 0;
             tb_p.Value = Convert.ToInt32(udText_p.Value * 1000);
             SetPhaseImage();
         }
