@@ -45,11 +45,11 @@ namespace Tests
         }
 
         [Fact]
-        public void UpDownTextRoundsToPlacesClampsToItsRangeAndShowsTheUnit()
+        public void UpDownTextShowsPlacesAndUnitAndClampsToItsRange()
         {
             var u = new Box { Size = new Size(90, 25), MinValue = -60, MaxValue = 0, Places = 1, Unit = "dB", ButtonIncrement = 0.1f };
             u.Value = -12.34f;
-            Assert.Equal(-12.3f, u.Value);
+            Assert.Equal(-12.34f, u.Value);                 // kept as set, shown with its places
             Assert.Equal("-12.3dB", u.Lines[0]);
             u.Value = -100;
             Assert.Equal(-60f, u.Value);

@@ -48,6 +48,7 @@ namespace AppClient
             udText_ms.Unit = "";
             udText_in.Unit = "";
             udText_cm.Unit = "";
+            udText_p.Places = 0;
             // ToList hands the control its own copy, so changes the control makes to its list do
             // not reach valuelist.
             Ratio.ValueList = valuelist.ToList();

@@ -9,7 +9,7 @@ namespace AppClient
 {
     /// <summary>
     /// 数值增减框：显示 Value（Places 位小数 + Unit）；右侧箭头、上下键、左右键、滚轮按各自的步进改变 Value。
-    /// Value 先按 Places 取整再限制在 MinValue..MaxValue，只有结果真正改变时才触发 ValueChanged
+    /// Value 限制在 MinValue..MaxValue，按 Places 位小数显示；只有显示的值真正改变时才触发 ValueChanged
     /// </summary>
     public partial class UpDownText : UserControl
     {
@@ -52,8 +52,8 @@ namespace AppClient
             get { return _value; }
             set
             {
-                float v = Math.Min(_maxValue, Math.Max(_minValue, (float)Math.Round(value, _places)));
-                bool changed = v != _value;
+                float v = Math.Min(_maxValue, Math.Max(_minValue, value));
+                bool changed = Math.Round(v, _places) != Math.Round(_value, _places);
                 _value = v;
                 ShowValue();
                 if (changed && ValueChanged != null)
