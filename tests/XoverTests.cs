@@ -7,7 +7,6 @@ using AppClient;
 using AppControl;
 using AppHelper;
 using DevOperate;
-using UsbLibrary;
 using Xunit;
 
 namespace Tests
@@ -16,18 +15,15 @@ namespace Tests
     /// The Xover page (J11, J12) through Frm001's own handlers, online with the simulated DSP: output 2 is a FR
     /// midbass with HPF 50 Hz and LPF 500 Hz. What reaches the device is read back with a read of preset slot 0.
     /// </summary>
-    public class XoverTests : IDisposable
+    public class XoverTests : AppHarness
     {
         private readonly DataRow _dev;
         private readonly Frm001 _page;
 
         public XoverTests()
         {
-            CSysMess.LoadData();
-            CSysMess.SysLang = "L002";
-            DspDevice.Unplugged = false;
             Assert.True(UsbDataSend.USBConect());
-            _dev = AppStartTests.Device();
+            _dev = Device();
             _dev["defdt"] = CSysMess.DefValueDt[0xFF03010B];
             CSysMess.CurDevRow = _dev;
             DevMess m = Mess();
@@ -44,16 +40,11 @@ namespace Tests
             Click(Find<SpeakControl>("FR_Midbass"));                           // output 2
         }
 
-        public void Dispose()
+        public override void Dispose()
         {
             _page.Dispose();
             AppCommon.OpenForm.Clear();
-            UsbDataSend.CloseUSB();
-        }
-
-        private static DevMess Mess()
-        {
-            return (DevMess)CSysMess.CurDevRow["mess"];
+            base.Dispose();
         }
 
         private T Find<T>(string name) where T : Control
@@ -71,7 +62,7 @@ namespace Tests
         /// </summary>
         private static void Scroll(Control fader, long to)
         {
-            MyNewTrackBar bar = AppStartTests.Field<MyNewTrackBar>(fader, "tBar");
+            MyNewTrackBar bar = Field<MyNewTrackBar>(fader, "tBar");
             typeof(MyNewTrackBar).GetMethod("ScrollTo", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(bar, new object[] { to });
         }
 
@@ -81,7 +72,7 @@ namespace Tests
         private static void Drag(Control fader, long to)
         {
             Scroll(fader, to);
-            MyNewTrackBar bar = AppStartTests.Field<MyNewTrackBar>(fader, "tBar");
+            MyNewTrackBar bar = Field<MyNewTrackBar>(fader, "tBar");
             typeof(Control).GetMethod("OnMouseUp", BindingFlags.NonPublic | BindingFlags.Instance)
                 .Invoke(bar, new object[] { new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0) });
         }
@@ -93,7 +84,7 @@ namespace Tests
         {
             T r = new T { Addr = obj.Addr };
             Mess().PresetIndex = 0;
-            AppStartTests.Send(_dev, r, 6);
+            Send(_dev, r, 6);
             return r;
         }
 
@@ -130,7 +121,7 @@ namespace Tests
             Assert.Same(big, AppCommon.OpenForm["Frm018"]);
 
             Scroll(Find<EqControl>("Eq2"), -400);                               // -4.00 dB, still held: the timer sends it
-            AppStartTests.Pump(() => !AppStartTests.Field<MyTimer>(_page, "tm_EqSend").Enabled);
+            Pump(() => !Field<MyTimer>(_page, "tm_EqSend").Enabled);
 
             Peq band3 = Read(Mess().PeqList["Out1"][2]).Peq;
             Assert.Equal(new object[] { -4f, 32u, 4.32f }, new object[] { band3.Gain, band3.Fc, band3.Q });
@@ -151,8 +142,8 @@ namespace Tests
         {
             EqControl b5 = Find<EqControl>("Eq4");
             EqControl b7 = Find<EqControl>("Eq6");
-            Click(AppStartTests.Field<MyImageButton>(b5, "btn_Link"));
-            Click(AppStartTests.Field<MyImageButton>(b7, "btn_Link"));
+            Click(Field<MyImageButton>(b5, "btn_Link"));
+            Click(Field<MyImageButton>(b7, "btn_Link"));
             Mess().PeqList["Out1"][6].Peq.Gain = -16;
             _page.RefreshForm();
 

@@ -55,11 +55,6 @@ namespace AppClient
             Ratio.Places = 0;
             Ratio.Unit = ":1";
 
-            // Both connection images are loaded once for the current language. SetState only swaps
-            // between them, so a language change made later keeps the old images here.
-            onlineImg = ImageHelper.GetImage("ImageRes." + CSysMess.SystemSet.SysLang + ".Pages.Online.png");
-            offlineImg = ImageHelper.GetImage("ImageRes."+ CSysMess.SystemSet.SysLang + ".Pages.Offline.png");
-
             foreach (Control c in pnl_Spk.Controls)
             {
                 if (!(c is SpeakControl))
@@ -356,9 +351,9 @@ namespace AppClient
             // "Sub_0".
             Main.Value = dm.McuGainList["Main_" + dm.Audio.InputMode.Mode].Gain.Value;
             Sub.Value = dm.McuGainList["Sub_" + dm.Audio.InputMode.Mode].Gain.Value;
-            // A Phase value of 0 means 180°, and 1 means 0°. tb_p is scaled ×1000, so 180° is
-            // 180000.
-            udText_p.Value = dm.GainList[_chn].Gain.Phase == 0 ? 180 : 0;
+            // A Phase value of 0 means 180°, and 1 means 0°; a subwoofer shows its fine phase (Unused1
+            // 0..32). tb_p is scaled ×1000, so 180° is 180000.
+            udText_p.Value = dm.ChModeList[_chn].ChMode.Speaker == 8 ? dm.GainList[_chn].Gain.Unused1 * 180f / 32 : dm.GainList[_chn].Gain.Phase == 0 ? 180 : 0;
             tb_p.Value = Convert.ToInt32(udText_p.Value * 1000);
             SetPhaseImage();
         }
@@ -892,6 +887,11 @@ namespace AppClient
         /// </summary>
         public void SetLanguage()
         {
+            // Both connection images are loaded for the current language; SetState only swaps
+            // between them.
+            onlineImg = ImageHelper.GetImage("ImageRes." + CSysMess.SystemSet.SysLang + ".Pages.Online.png");
+            offlineImg = ImageHelper.GetImage("ImageRes."+ CSysMess.SystemSet.SysLang + ".Pages.Offline.png");
+            pBox_Online.Image = _online ? onlineImg : offlineImg;
             if (HavedSub())
             {
                 if (!pb_Sub.Visible)
