@@ -58,6 +58,11 @@ WITH v (module, parmname, defvalue, maxvalue, minvalue, fixedval) AS (VALUES
  ('COMP', 'Thrd', '-3', '0', '-40', ''),
  ('COMP', 'Bypass', '1', '1', '0', ''),
  ('DELAY', 'Time', '0', '20', '0', '48'),
+ ('HPF', 'Fc', '20', '20000', '20', ''),
+ ('HPF', 'Bypass', '1', '1', '0', ''),
+ ('LPF', 'Fc', '20000', '20000', '20', ''),
+ ('LPF', 'Type', '9', '11', '0', ''),
+ ('LPF', 'Bypass', '1', '1', '0', ''),
  ('HPF', 'Type', '9', '11', '0', 'ButterWorth_6,ButterWorth_12,ButterWorth_18,ButterWorth_24,ButterWorth_30,ButterWorth_36,ButterWorth_42,ButterWorth_48,Linkwitz_12,Linkwitz_24,Linkwitz_36,Linkwitz_48|10,20,30,40,50,60,70,80,21,41,61,81'))
 INSERT INTO DefValue (proid, module, chntype, parmname, defvalue, maxvalue, minvalue, fixedval)
  SELECT d.proid, v.module, 'Out', v.parmname, v.defvalue, v.maxvalue, v.minvalue, v.fixedval FROM DevList d, v;
