@@ -58,6 +58,11 @@ WITH v (module, parmname, defvalue, maxvalue, minvalue, fixedval) AS (VALUES
  ('COMP', 'Thrd', '-3', '0', '-40', ''),
  ('COMP', 'Bypass', '1', '1', '0', ''),
  ('DELAY', 'Time', '0', '20', '0', '48'),
+ ('HPF', 'Fc', '20', '20000', '20', ''),
+ ('HPF', 'Bypass', '1', '1', '0', ''),
+ ('LPF', 'Fc', '20000', '20000', '20', ''),
+ ('LPF', 'Type', '9', '11', '0', ''),
+ ('LPF', 'Bypass', '1', '1', '0', ''),
  ('HPF', 'Type', '9', '11', '0', 'ButterWorth_6,ButterWorth_12,ButterWorth_18,ButterWorth_24,ButterWorth_30,ButterWorth_36,ButterWorth_42,ButterWorth_48,Linkwitz_12,Linkwitz_24,Linkwitz_36,Linkwitz_48|10,20,30,40,50,60,70,80,21,41,61,81'))
 INSERT INTO DefValue (proid, module, chntype, parmname, defvalue, maxvalue, minvalue, fixedval)
  SELECT d.proid, v.module, 'Out', v.parmname, v.defvalue, v.maxvalue, v.minvalue, v.fixedval FROM DevList d, v;
@@ -195,6 +200,12 @@ INSERT INTO LangText (code, L001, L002) VALUES
  ('L_Subwoofer', '左低音炮', 'L Subwoofer'),
  ('R_Subwoofer', '右低音炮', 'R Subwoofer'),
  ('C_Subwoofer', '中置低音炮', 'C Subwoofer'),
+ -- 分频页 (Frm001)：高低通、滤波方式、放大按钮
+ ('Frm001.Hpf', '高通', 'HPF'),
+ ('Frm001.Lpf', '低通', 'LPF'),
+ ('Frm001.btn_Zoom', '放大曲线', 'Zoom EQ'),
+ ('ButterWorth', '巴特沃斯', 'ButterWorth'),
+ ('Linkwitz', '林克维茨', 'Linkwitz'),
  -- 对话框
  ('Frm003.btn_Yes', '是', 'YES'),
  ('Frm003.btn_No', '否', 'NO'),
@@ -251,6 +262,9 @@ INSERT INTO LangText (code, L001, L002) VALUES
  ('Frm020.myLable1', '警告', 'Warning'),
  ('Frm014.myLable1', '提示', 'Information'),
  ('Frm014.btn_Ok', '确定', 'OK'),
+ ('Frm017.myLable1', '关于', 'About'),
+ ('Frm017.lbl_Lang', '语言', 'Language'),
+ ('Frm017.btn_Ok', '确定', 'OK'),
  ('FrmSearch.myLable1', '查找DSP', 'Search DSP'),
  ('FrmSearch.btn_Cancel', '取消', 'Cancel'),
  ('FrmSelect.myLable1', '离线模式', 'Offline Mode'),
