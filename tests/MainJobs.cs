@@ -84,8 +84,7 @@ namespace Tests
         /// </summary>
         protected static void Send(object obj, ushort cmd)
         {
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, obj, cmd, false);
-            Wait(() => Frames().Count == 0);
+            Send(CSysMess.CurDevRow, obj, cmd);
         }
 
         /// <summary>
