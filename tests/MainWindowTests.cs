@@ -51,7 +51,7 @@ namespace Tests
 
             _answer = f => Answer(f, "btn_Yes_Click");
             Menu("ts_Reset").PerformClick();
-            Idle();
+            Idle();                                                        // the DSP holds no value and no memory now
             Assert.Equal(new object[] { float.NaN, float.NaN, (byte)0, 2u, 2u, 0 },
                 new object[] { Level(0), Level(2), m.PresetFlag[2], m.BootPreset, m.CurrentPreset, Buttons("btn_Preset").SelectedIndex });
         }
@@ -83,6 +83,7 @@ namespace Tests
             Idle();
             Assert.True(Mess().Online && CSysMess.Connected);
         }
+
         [Fact]
         public void J26RemOutputDelayIsChosenAndSent()
         {
