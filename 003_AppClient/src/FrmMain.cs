@@ -1465,6 +1465,7 @@ namespace AppClient
             if (mess.PresetFlag[index] == 0) return;
             if (mess.Online)
             {
+                PresetLoadNo = (int)mess.BootPreset;
                 DevArchive archive = AppCommon.BuildArchive(CSysMess.CurDevRow);
                 mess.Aarhive[0] = archive;
                 _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, index, false);
@@ -1610,6 +1611,7 @@ namespace AppClient
                     frm001.ShowBar(_barCount, txt);
                     frm002.ShowBar(_barCount, txt);
                 }
+                else SaveFac(_fac, _savePath);
                 PresetLoadNo = 2;
                 for (int i = PresetLoadNo; i < _fac.Presets.Length; i++)
                 {
