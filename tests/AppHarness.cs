@@ -86,7 +86,7 @@ namespace Tests
         protected static void Pump(Func<bool> done)
         {
             DateTime end = DateTime.Now.AddSeconds(30);
-            while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(5); }
+            while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(1); }
             Assert.True(done());
         }
 

@@ -28,7 +28,7 @@ namespace Tests
         {
             _answer = wizard ?? (f => Call(f, "btn_Next_Click"));
             Start();
-            Wait(() => _seen.Contains(last) && !Field<bool>(_main, "_isRead"));
+            Pump(() => _seen.Contains(last) && !Field<bool>(_main, "_isRead"));
             Idle();
             _seen.Clear();
         }
@@ -50,23 +50,12 @@ namespace Tests
         }
 
         /// <summary>
-        /// Pump in 1 ms steps: every acknowledgement waits for the window's thread, so Pump's 5 ms steps would
-        /// take most of a job's time
-        /// </summary>
-        protected static void Wait(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(30);
-            while (!done() && DateTime.Now < end) { Application.DoEvents(); System.Threading.Thread.Sleep(1); }
-            Assert.True(done());
-        }
-
-        /// <summary>
         /// Waits until the job's frames are through and no box is left open; the window is usable again and no bar
         /// is shown
         /// </summary>
         protected void Idle()
         {
-            Wait(() => !Field<bool>(_main, "_isRead") && Frames().Count == 0
+            Pump(() => !Field<bool>(_main, "_isRead") && Frames().Count == 0
                 && Application.OpenForms.Cast<Form>().All(f => f == _main || !f.TopLevel || !f.Visible));
             Control pBox = Field<PictureBox>(_main, "pBox");
             Assert.True(pBox.Enabled && Field<Control>(_main, "btn_File").Enabled && Field<Control>(_main, "pnl_Preset").Enabled);

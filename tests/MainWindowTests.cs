@@ -79,7 +79,7 @@ namespace Tests
 
             _answer = f => Call(f, "btn_Cancel_Click");                    // the wizard again, after the read
             Menu("ts_Connect").PerformClick();
-            Wait(() => _seen.Contains("Frm004"));
+            Pump(() => _seen.Contains("Frm004"));
             Idle();
             Assert.True(Mess().Online && CSysMess.Connected);
         }

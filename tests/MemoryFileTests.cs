@@ -147,7 +147,7 @@ namespace Tests
             string path = PathOf("setup.cfg");
             _answer = f => Answer(f, null, path);
             Menu("ts_Save").PerformClick();
-            Wait(() => _seen.Count == 2);                                  // the file dialog, then the box
+            Pump(() => _seen.Count == 2);                                  // the file dialog, then the box
             Idle();
             DevFactory fac = Load(path);
             Assert.Equal(new object[] { 0xFF03010Bu, "DSP T8-010B", "DSP T8-010B", -9f, Mess().ChModeList.Count },
@@ -203,7 +203,7 @@ namespace Tests
             string path = PathOf("all.MF");
             _answer = f => Answer(f, null, path);
             Menu("ts_SaveAll").PerformClick();
-            Wait(() => _seen.Count == 2);
+            Pump(() => _seen.Count == 2);
             Idle();
 
             DevFactory fac = Load(path);
@@ -257,7 +257,7 @@ namespace Tests
             m.Aarhive[4].GainList["Out0"].Gain.Value = -4;
             _answer = f => Answer(f, null, PathOf("all.MF"));
             Menu("ts_SaveAll").PerformClick();                             // J22
-            Wait(() => _seen.Count == 2);
+            Pump(() => _seen.Count == 2);
             DevFactory fac = Load(PathOf("all.MF"));
             Assert.Equal(-4f, fac.Presets[4].GainList["Out0"].Gain.Value);
 
