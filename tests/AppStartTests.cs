@@ -92,6 +92,25 @@ namespace Tests
         }
 
         [Fact]
+        public void LinkingOfflineKeepsBroadcastingSoADspPluggedInLaterIsFoundBeforeTheSearchGivesUp()
+        {
+            DspDevice.Unplugged = true;
+            _answer = f =>
+            {
+                if (f is FrmSelect) Call(f, "btn_Ok_Click");                       // offline, but try to link
+                if (f is Frm004) Call(f, "btn_Cancel_Click");
+                if (f is Frm003) Call(f, "btn_Yes_Click");                           // "Device not found": go offline
+            };
+            Start();
+            Pump(() => Screen().ShowBaseText && Screen().Text != "");            // "FINDING DSP... n"
+            DspDevice.Unplugged = false;
+            Pump(() => Mess().Online && _seen.Contains("Frm004") || _seen.Contains("Frm003"));
+
+            Assert.DoesNotContain("Frm003", _seen);                                 // found before "Device not found"
+            Assert.True(Mess().Online);
+        }
+
+        [Fact]
         public void ASearchThatGetsNoAnswerEndsWithCancelAfterItsTimeOutWithNoBroadcastLeft()
         {
             Assert.True(UsbDataSend.USBConect());

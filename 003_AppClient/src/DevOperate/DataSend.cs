@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Concurrent;
 using System.Collections.Generic;
+using System.Data;
 using System.Diagnostics;
 using System.Threading;
 using AppHelper;
@@ -12,6 +13,7 @@ namespace DevOperate
     /// 一帧发出后等它的应答（超时 TimeOut 毫秒），应答处理完才出队，所以在途的帧仍计入 Count。
     /// UsbDataSend.Waiting 时帧留在队列；脱机设备的帧（广播除外）不发，直接丢弃。
     /// 超时：广播 → UsbDataSend.OffLine(key)；其他帧 → 设备脱机（Online=false, OnLineState）并 UsbDataSend.OffLine(key)。
+    /// 设备广播无应答后，只要它仍脱机，每隔 TimeOut 再报一次 OffLine(key)（FrmMain 据此重发广播），直到有广播应答。
     /// </summary>
     public static class DataSend
     {
@@ -27,6 +29,10 @@ namespace DevOperate
         static readonly AutoResetEvent _newFrame = new AutoResetEvent(false);
         static readonly AutoResetEvent _newReply = new AutoResetEvent(false);
         static readonly ConcurrentQueue<KeyValuePair<byte[], uint>> _replies = new ConcurrentQueue<KeyValuePair<byte[], uint>>();
+        /// <summary>
+        /// 广播无应答的设备（guid）及下次报脱机的时间
+        /// </summary>
+        static readonly ConcurrentDictionary<string, DateTime> _unanswered = new ConcurrentDictionary<string, DateTime>();
 
         /// <summary>
         /// 建立设备的发送队列（已有则保留），并启动发送线程
@@ -87,6 +93,7 @@ namespace DevOperate
                     }
                     if (f == null)
                     {
+                        ReportUnanswered();
                         _newFrame.WaitOne(50);
                         continue;
                     }
@@ -116,7 +123,9 @@ namespace DevOperate
             {
                 while (_replies.TryDequeue(out r))
                 {
-                    if (DataReceive.Process(f, r.Key, r.Value)) return;
+                    if (!DataReceive.Process(f, r.Key, r.Value)) continue;
+                    if (broadcast) _unanswered.TryRemove(f.Key, out end);
+                    return;
                 }
                 int wait = (int)(end - DateTime.Now).TotalMilliseconds;
                 if (wait <= 0) break;
@@ -128,7 +137,24 @@ namespace DevOperate
                 mess.Online = false;
                 DataReceive.RaiseOnLineState(f.Key);
             }
+            else _unanswered[f.Key] = DateTime.Now.AddMilliseconds(TimeOut);
             UsbDataSend.OffLine(f.Key);
+        }
+
+        /// <summary>
+        /// 广播无应答、仍脱机的设备每隔 TimeOut 报一次脱机；不是设备行（如 FrmSearch 的查找）或已在线的不再报
+        /// </summary>
+        static void ReportUnanswered()
+        {
+            foreach (KeyValuePair<string, DateTime> kv in _unanswered)
+            {
+                if (DateTime.Now < kv.Value) continue;
+                DataRow[] drs = CSysMess.ProjectDt == null ? new DataRow[0] : CSysMess.ProjectDt.Select("guid='" + kv.Key + "'");
+                DateTime t;
+                if (drs.Length == 0 || ((DevMess)drs[0]["mess"]).Online) { _unanswered.TryRemove(kv.Key, out t); continue; }
+                _unanswered[kv.Key] = DateTime.Now.AddMilliseconds(TimeOut);
+                UsbDataSend.OffLine(kv.Key);
+            }
         }
     }
 
