@@ -62,6 +62,9 @@ namespace Tests
                 DataReceive.RecAckEvents -= Hook<Action<string, uint>>("ReadForAck");
                 UsbDataSend.DevOffLine -= Hook<Action<string>>("Broadcast_Event");
                 _main.Dispose();
+                // its fonts are finalized now, while nothing draws, not at the test host's exit (libgdiplus)
+                GC.Collect();
+                GC.WaitForPendingFinalizers();
             }
             CSysMess.ProjectDt = null;
             UsbDataSend.CloseUSB();
