@@ -18,7 +18,7 @@ namespace AppClient.Properties
         }
 
         /// <summary>
-        /// 方正兰亭黑 GBK 字体文件（状态屏文字）
+        /// 状态屏文字的字体文件
         /// </summary>
         internal static byte[] fzlth_GBK
         {

@@ -7,7 +7,7 @@ namespace DevOperate
     /// <summary>
     /// 主程序的帧。帧格式只在 AppHelper.BuildFrame 中（0xA5 0x5A | u32 proId | u16 cmd | u16 len | 数据 | 校验）。
     /// 数据区：参数对象写 = u16 地址 | 字段；参数对象读（0x06/0x1B）= u16 地址 | u8 预设号（建帧时的 DevMess.PresetIndex）
-    /// | u16 字段长度，应答的数据即字段，收到后写回该对象（设备未写过的地址答同样长度的零）；命令对象 = 字段。
+    /// | u16 字段长度，应答的数据即字段，收到后写回该对象（设备未写过的地址应答无数据，程序保留原值）；命令对象 = 字段。
     /// 广播 0x01 与心跳 0x02 无数据；广播应答的数据为 ProDevInf。
     /// </summary>
     public static class FrameBuild
