@@ -202,10 +202,7 @@ namespace AppClient
             {
                 pfc.AddMemoryFont((IntPtr)p, bytes.Length);
             }
-            FontFamily family = pfc.Families[0];
-            // Mono's libgdiplus draws a private family's text as boxes; the installed family of the same name draws it.
-            if (Type.GetType("Mono.Runtime") != null) family = new FontFamily(family.Name);
-            return new Font(family, size, style);
+            return new Font(AppRes.FontHelper.DrawableFamily(pfc.Families[0]), size, style);
         }
 
         /// <summary>

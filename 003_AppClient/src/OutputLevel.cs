@@ -42,10 +42,7 @@ namespace AppClient
                     pfc.AddMemoryFont((IntPtr)pFontData, fontdata.Length);
                 }
             }
-            FontFamily family = pfc.Families[0];
-            // Mono's libgdiplus draws a private family's text as boxes; the installed family of the same name draws it.
-            if (Type.GetType("Mono.Runtime") != null) family = new FontFamily(family.Name);
-            Font font = new Font(family, 6, FontStyle.Regular, GraphicsUnit.Point, 0);
+            Font font = new Font(FontHelper.DrawableFamily(pfc.Families[0]), 6, FontStyle.Regular, GraphicsUnit.Point, 0);
             btn_Text.Font = font;
         }
 
