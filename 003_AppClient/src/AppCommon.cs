@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Data;
 using System.Drawing;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevOperate;
 
@@ -71,12 +70,14 @@ namespace AppClient
             return dr[CSysMess.SysLang].ToString();
         }
 
+        private static Icon _icon;
+
         /// <summary>
         /// 初始化窗口ICON和Text，控件文字按 "窗体名.控件名" 换成当前语言（没有的保持设计器文字）
         /// </summary>
         public static void InitilSystemSet(Form f)
         {
-            f.Icon = Icon.ExtractAssociatedIcon(Application.ExecutablePath);
+            f.Icon = _icon ?? (_icon = Icon.ExtractAssociatedIcon(Application.ExecutablePath));
             f.Text = Application.ProductName;
             SetControlText(f.Name, f);
         }
@@ -289,11 +290,7 @@ namespace AppClient
         private static void CopyTo(DevObj to, DevObj from)
         {
             if (to == null || from == null || to.GetType() != from.GetType()) return;
-            foreach (FieldInfo f in to.GetType().GetFields())
-            {
-                ICloneable rec = f.GetValue(from) as ICloneable;
-                if (rec != null) f.SetValue(to, rec.Clone());
-            }
+            to.CopyFrom(from);
         }
 
         private static void CopyToList<T>(Dictionary<string, T> to, Dictionary<string, T> from) where T : DevObj
@@ -315,7 +312,7 @@ namespace AppClient
         public static Queue<DataFrame> GetDevParam(DataRow devRow, int cmd, byte preset, bool full)
         {
             DevMess mess = devRow["mess"] as DevMess;
-            if (cmd == 6) mess.PresetIndex = preset;//读帧在建帧时取预设号
+            if (cmd == FrameBuild.ReadDsp) mess.PresetIndex = preset;//读帧在建帧时取预设号
             List<DevObj> objs = new List<DevObj>();
             foreach (KeyValuePair<string, ProPeq[]> p in mess.PeqList)
             {

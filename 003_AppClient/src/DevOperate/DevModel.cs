@@ -17,13 +17,21 @@ namespace DevOperate
         /// </summary>
         public object Clone()
         {
-            object o = MemberwiseClone();
+            DevObj o = (DevObj)MemberwiseClone();
+            o.CopyFrom(this);
+            return o;
+        }
+
+        /// <summary>
+        /// 参数值（各内层记录）从同类对象 from 深拷贝过来
+        /// </summary>
+        internal void CopyFrom(DevObj from)
+        {
             foreach (FieldInfo f in GetType().GetFields())
             {
-                ICloneable c = f.GetValue(this) as ICloneable;
-                if (c != null) f.SetValue(o, c.Clone());
+                ICloneable c = f.GetValue(from) as ICloneable;
+                if (c != null) f.SetValue(this, c.Clone());
             }
-            return o;
         }
     }
 
