@@ -263,6 +263,8 @@ namespace AppClient
             h.Fc = (sender as FcControl).Value;
             h.Bypass = (byte)(h.Fc == BypassFc(hl) ? 1 : 0);
             RefreshUsed();
+            //另一个滤波器的改动还在等定时发送：先发出去
+            if (tm_HlpfSend.Enabled && (tm_HlpfSend.HlpfType != hl || tm_HlpfSend.Channel != _chn)) SendHlpf(tm_HlpfSend.HlpfType, tm_HlpfSend.Channel);
             tm_HlpfSend.Channel = _chn;
             tm_HlpfSend.HlpfType = hl;
             tm_HlpfSend.Enabled = true;
@@ -351,6 +353,8 @@ namespace AppClient
         private void eq_ValueChanged(object sender, EventArgs e)
         {
             EqControl eq = sender as EqControl;
+            //另一段的改动还在等定时发送：先发出去
+            if (tm_EqSend.Enabled && (tm_EqSend.EqIndex != (int)eq.Tag || tm_EqSend.Channel != _chn)) SendEq(tm_EqSend.Channel, tm_EqSend.Tag as List<int>);
             tm_EqSend.Tag = SetGain((int)eq.Tag, eq.Value);
             tm_EqSend.Channel = _chn;
             tm_EqSend.EqIndex = (int)eq.Tag;
