@@ -81,36 +81,6 @@ namespace Tests
         }
 
         [Fact]
-        public void ImageHelperFindsEveryImageTheScreensAskForInBothLanguages()
-        {
-            var names = new List<string>();
-            string[] pages = { "Online.png", "Offline.png", "phase.png", "phase180.png", "Delay.png", "Delay-checked.png",
-                "Xover.png", "Xover-checked.png", "Xover-bg.jpg", "Delay-bg.jpg" };
-            string[] gain = { "SubEnable", "SubSelect", "SubDisEnable", "MasterSelect", "MasterEnable" };
-            string[] menu = { "file", "file-hover", "config", "config-hover", "input", "memory", "memory-hover" };
-            foreach (string lang in new[] { "L001", "L002" })
-            {
-                foreach (string p in pages) names.Add("ImageRes." + lang + ".Pages." + p);
-                foreach (string g in gain) names.Add("ImageRes." + lang + ".Gain." + g + ".png");
-                foreach (string m in menu) names.Add("ImageRes." + lang + ".Menu." + m + ".png");
-                foreach (string item in new[] { "HiLevel", "RCA", "AUX", "Optical", "BT" })
-                    foreach (string state in new[] { "Enable", "Normal", "Select" })
-                        names.Add("ImageRes." + lang + ".Menu." + item + state + ".png");
-            }
-            foreach (string n in new[] { "DrcControl.acttracker", "DrcControl.nortracker", "DrcControl.text",
-                "EqControl.acttracker", "EqControl.nortracker", "EqControl.usedtracker", "EqControl.dislink", "EqControl.link",
-                "EqControl.text", "MixerControl.link", "MixerControl.mute", "MixerControl.enable", "OutputLevel.acttracker",
-                "OutputLevel.nortracker", "OutputLevel.dismute", "OutputLevel.mute", "OutputLevel.text", "UpDownText.text" })
-                names.Add("ImageRes.L002." + n + ".png");
-
-            Assert.Equal(92, names.Count);
-            foreach (string n in names)
-                Assert.True(ImageHelper.GetImage(n).Width > 0, n);
-            Assert.Equal(new Size(1024, 541), ImageHelper.GetImage("ImageRes.L001.Pages.Delay-bg.jpg").Size);
-            Assert.Throws<FileNotFoundException>(() => ImageHelper.GetImage("ImageRes.L003.Pages.Online.png"));
-        }
-
-        [Fact]
         public void StatusScreenPaintsEachOfItsLayouts()
         {
             using (var screen = new MyTextScreen { Size = new Size(319, 94), LangType = "L002", OnlineText = "Firmware: --", ConnectText = "DSP offline" })

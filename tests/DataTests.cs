@@ -35,7 +35,7 @@ namespace Tests
             {
                 string proid = dev["proid"].ToString();
                 var types = Def(Convert.ToUInt32(proid), "HPF", "Type")["fixedval"].ToString().Split('|')[0].Split(',');
-                DataTable dt = CSysMess.DB.ExecSql(string.Format("select * from SpeakSet where proid='{0}' order by spksite,spkside,speakid", proid));
+                DataTable dt = CSysMess.DB.ExecSql("select * from SpeakSet where proid=@p0 order by spksite,spkside,speakid", proid);
                 Assert.Equal(Positions.OrderBy(s => s), dt.Rows.Cast<DataRow>().Select(r => r["spkname"].ToString()).OrderBy(s => s));
                 foreach (DataRow r in dt.Rows)
                 {
@@ -50,10 +50,10 @@ namespace Tests
                 }
                 Assert.Single(dt.Select("speakid=0 and spksite=0 and spkside=0"));
 
-                DataTable defdt = CSysMess.DB.ExecSql(string.Format(@"select SpeakSize.speakid,SpeakSize.hp,SpeakSize.lp,SpeakSize.hs,SpeakSize.ls,SpeakSize.filtermd,SpeakSet.defspksize 
+                DataTable defdt = CSysMess.DB.ExecSql(@"select SpeakSize.speakid,SpeakSize.hp,SpeakSize.lp,SpeakSize.hs,SpeakSize.ls,SpeakSize.filtermd,SpeakSet.defspksize 
                                          from SpeakSet left join SpeakSize on SpeakSet.speakid=SpeakSize.speakid and SpeakSet.defspksize=SpeakSize.spksize 
-                                         where SpeakSet.proid='{0}' ", proid));
-                DataTable sizes = CSysMess.DB.ExecSql("select * from SpeakSize where proid='" + proid + "'");
+                                         where SpeakSet.proid=@p0 ", proid);
+                DataTable sizes = CSysMess.DB.ExecSql("select * from SpeakSize where proid=@p0", proid);
                 foreach (DataRow r in dt.Rows)
                 {
                     DataRow d = defdt.Select("speakid=" + r["speakid"])[0];

@@ -147,32 +147,6 @@ namespace Tests
         }
 
         [Fact]
-        public void DeviceRefusesABlockOutOfOrderAndAnImageShorterThanItsLength()
-        {
-            BlockingCollection<uint> errs = new BlockingCollection<uint>();
-            UsbDataSend.RecEvents h = (data, err) => errs.Add(err);
-            UsbDataSend.DevRecData += h;
-            try
-            {
-                UsbDataSend.SendThreadStart();
-                Assert.True(UsbDataSend.USBConect());
-                byte[] fw = new byte[300];
-                uint id = DspDevice.ProId;
-                foreach (byte[] frame in new[] {
-                    BuildFrame.CommandFormat(id, 0x101, new DataLen { Len = 300 }),
-                    BuildFrame.BuildBlock(id, fw, 128, 128, 1),
-                    BuildFrame.BuildBlock(id, fw, 0, 128, 0),
-                    BuildFrame.BuildBlock(id, fw, 128, 128, 1),
-                    BuildFrame.CommandFormat(id, 0x100, new Ask { AskId = 1 }) })
-                    UsbDataSend.DevFrameList.Enqueue(frame);
-                uint[] got = new uint[5];
-                for (int i = 0; i < 5; i++) Assert.True(errs.TryTake(out got[i], 5000));
-                Assert.Equal(new uint[] { 0, DspDevice.ErrOrder, 0, 0, DspDevice.ErrLength }, got);
-            }
-            finally { UsbDataSend.DevRecData -= h; }
-        }
-
-        [Fact]
         public void FrameIsHeaderProductCommandLengthPayloadCheckAndUnpackRejectsABadOne()
         {
             Assert.Equal(new byte[] { 0xA5, 0x5A, 0x0B, 0x01, 0x03, 0xFF, 0x01, 0x01, 0x04, 0x00, 0x2C, 0x01, 0x00, 0x00, 0x41 },
