@@ -76,7 +76,7 @@ namespace Tests
             return Delegate.CreateDelegate(typeof(T), _main, method) as T;
         }
 
-        protected static T Field<T>(object o, string name)
+        internal static T Field<T>(object o, string name)
         {
             return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
         }
@@ -86,7 +86,7 @@ namespace Tests
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { sender ?? o, EventArgs.Empty });
         }
 
-        protected static void Pump(Func<bool> done)
+        internal static void Pump(Func<bool> done)
         {
             DateTime end = DateTime.Now.AddSeconds(30);
             while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(1); }

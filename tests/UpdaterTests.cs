@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
@@ -12,6 +11,7 @@ using AppHelper;
 using FirmwareUpdate;
 using UsbLibrary;
 using Xunit;
+using static Tests.AppHarness;
 
 namespace Tests
 {
@@ -53,20 +53,9 @@ namespace Tests
             Directory.Delete(_dir, true);
         }
 
-        private static T Field<T>(object o, string name)
-        {
-            return (T)o.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(o);
-        }
-
         private static void Call(object o, string name, params object[] args)
         {
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, args);
-        }
-
-        private static void Pump(Func<bool> done)
-        {
-            DateTime end = DateTime.Now.AddSeconds(15);
-            while (!done() && DateTime.Now < end) { Application.DoEvents(); Thread.Sleep(5); }
         }
 
         private string Bin(uint proId, string info, byte[] payload)
