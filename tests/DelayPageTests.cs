@@ -348,9 +348,12 @@ namespace Tests
                 Pick("L_Subwoofer");
                 Assert.Equal(new object[] { (byte)8, 45f }, new object[] { s.Unused1, p.Value });
                 Assert.Equal(8, OnDevice(Mess().GainList["Out4"], 6).Gain.Unused1);
+                Key(box, Keys.Up, 40);                                  // stops at 180°, the slider's end
+                Assert.Equal(new object[] { (byte)32, 180f, 180000 }, new object[] { s.Unused1, p.Value, tb.Value });
+                Assert.Equal(32, OnDevice(Mess().GainList["Out4"], 6).Gain.Unused1);
 
                 byte phase = s.Phase;
-                Offline(() => Key(tb, Keys.Right));
+                Offline(() => Key(tb, Keys.Left));                  // from the slider's end
                 Assert.NotEqual(phase, s.Phase);
                 Assert.Equal(phase, OnDevice(Mess().GainList["Out4"], 6).Gain.Phase);
             }

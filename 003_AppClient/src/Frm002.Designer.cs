@@ -1011,7 +1011,7 @@ namespace AppClient
             this.udText_p.Lines = new string[] {
         "0.000°"};
             this.udText_p.Location = new System.Drawing.Point(230, 156);
-            this.udText_p.MaxValue = 180000F;
+            this.udText_p.MaxValue = 180F;
             this.udText_p.MinValue = 0F;
             this.udText_p.MouseWheelIncrement = 11.25F;
             this.udText_p.Name = "udText_p";
