@@ -5,6 +5,7 @@ using System.Linq;
 using System.Text;
 using System.Windows.Forms;
 using AppClient;
+using AppControl;
 using AppHelper;
 using DevOperate;
 using UsbLibrary;
@@ -13,7 +14,7 @@ using Xunit;
 namespace Tests
 {
     /// <summary>
-    /// Memories (J15-J18) and setup files (J20-J23), online and offline
+    /// Memories (J15-J18, the enlarged EQ view J12 following them) and setup files (J20-J23), online and offline
     /// </summary>
     public class MemoryFileTests : MainJobs
     {
@@ -84,6 +85,28 @@ namespace Tests
             Assert.Equal(new object[] { "Frm015", "Frm015", "Frm014" }, _seen);
             Assert.Equal(AppCommon.GetText("C0020"), _said.Last());
             Assert.Equal(new object[] { -9f, -9f, "A" }, new object[] { Level(2), m.Aarhive[2].GainList["Out0"].Gain.Value, m.ArchiveNames[2] });
+        }
+
+        [Fact]
+        public void J12TheOpenEnlargedEqViewRedrawsTheMemoryRecalled()
+        {
+            Online();
+            Control page = Field<PictureBox>(_main, "pBox").Controls["Frm001"];
+            EqControl band = page.Controls.Find("pnl_Eq", true)[0].Controls.Cast<EqControl>().First(e => e.Fc == 630);
+            band.Value = 6;
+            Call(page, "eq_ValueChanged", band);
+            Pump(() => !Field<MyTimer>(page, "tm_EqSend").Enabled);
+            _answer = f => Answer(f, "btn_Yes_Click");
+            Menu("ts_Store").PerformClick();
+            Idle();
+            Call(page, "btn_Zoom_Click");
+            EqItem curve = Field<MyEqualizer>(AppCommon.OpenForm["Frm018"], "Eq").EqItems[(int)band.Tag];
+            Assert.Equal(6f, curve.Gain);
+
+            Memory(1, "btn_No_Click");
+            Assert.Equal(0f, curve.Gain);
+            Memory(0, "btn_No_Click");
+            Assert.Equal(6f, curve.Gain);
         }
 
         [Fact]

@@ -203,6 +203,12 @@ namespace AppClient
                 eq.Fc = peqs[i].Peq.Fc;
             }
             RefreshUsed();
+            Form f;
+            if (AppCommon.OpenForm.TryGetValue("Frm018", out f) && !f.IsDisposed)
+            {
+                (f as Frm018).Chn = _chn;
+                (f as Frm018).RefreshEq();
+            }
         }
 
         /// <summary>

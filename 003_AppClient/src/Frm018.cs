@@ -78,7 +78,7 @@ namespace AppClient
         }
 
         //更新EQ
-        private void RefreshEq()
+        public void RefreshEq()
         {
             DevOperate.DevMess dm = CSysMess.CurDevRow["mess"] as DevOperate.DevMess;
             Eq.PeqCount = dm.PeqList[_chn].Length;   //PEQ段数
