@@ -203,11 +203,11 @@ namespace AppClient
                 eq.Fc = peqs[i].Peq.Fc;
             }
             RefreshUsed();
-            Form f;
-            if (AppCommon.OpenForm.TryGetValue("Frm018", out f) && !f.IsDisposed)
+            Frm018 zoom = OpenZoom();
+            if (zoom != null)
             {
-                (f as Frm018).Chn = _chn;
-                (f as Frm018).RefreshEq();
+                zoom.Chn = _chn;
+                zoom.RefreshEq();
             }
         }
 
@@ -339,10 +339,10 @@ namespace AppClient
                 bands.Add(i);
             }
             _eqIndex = index;
-            Form f;
-            if (AppCommon.OpenForm.TryGetValue("Frm018", out f) && !f.IsDisposed)
+            Frm018 zoom = OpenZoom();
+            if (zoom != null)
             {
-                (f as Frm018).SetEq(index, _chn, bands);
+                zoom.SetEq(index, _chn, bands);
             }
             return bands;
         }
@@ -389,10 +389,10 @@ namespace AppClient
         /// </summary>
         private void btn_Zoom_Click(object sender, EventArgs e)
         {
-            Form f;
-            if (!AppCommon.OpenForm.TryGetValue("Frm018", out f) || f.IsDisposed)
+            Frm018 frm = OpenZoom();
+            if (frm == null)
             {
-                Frm018 frm = new Frm018();
+                frm = new Frm018();
                 frm.Chn = _chn;
                 frm.EqIndex = _eqIndex;
                 frm.TopLevel = false;
@@ -400,9 +400,17 @@ namespace AppClient
                 Controls.Add(frm);
                 AppCommon.OpenForm["Frm018"] = frm;
                 frm.Show();
-                f = frm;
             }
-            f.BringToFront();
+            frm.BringToFront();
+        }
+
+        /// <summary>
+        /// 打开着的放大 EQ 曲线，没有时为 null
+        /// </summary>
+        private Frm018 OpenZoom()
+        {
+            Form f;
+            return AppCommon.OpenForm.TryGetValue("Frm018", out f) && !f.IsDisposed ? f as Frm018 : null;
         }
 
         /// <summary>
