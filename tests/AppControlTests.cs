@@ -41,6 +41,11 @@ namespace Tests
                     Assert.Equal(frame.ToArgb(), bmp.GetPixel(150, 195).ToArgb());  // bottom edge
                     Assert.Equal(Color.Black.ToArgb(), bmp.GetPixel(150, 100).ToArgb());
                 }
+
+                int resized = 0;
+                f.Resize += delegate { resized++; };
+                f.Size = new Size(320, 200);
+                Assert.NotEqual(0, resized);
             }
         }
 

@@ -22,13 +22,14 @@ namespace AppControl
         private PartBase _bottomRight;
 
         private Image _borderImage = AssemblyHelper.GetImage(ControlMess.AppStyle + ".FormFrame.fringe_bkg.png");
-        private int _radius = 0;//边角圆弧大小
+        private int _radius = 13;//边角圆弧大小
 
         /// <summary>
         /// Initializes a new instance of the <see cref="MyForm"/> class.
         /// </summary>
         public MyForm()
         {
+            InitializeComponent();
             _topLeft = new PartBase();
             _topMiddle = new PartBase();
             _topRight = new PartBase();
@@ -132,7 +133,7 @@ namespace AppControl
         /// <value>The radius.</value>
         [Description("边角圆弧大小")]
         [Category("附加属性")]
-        [DefaultValue(0)]
+        [DefaultValue(13)]
         public int Radius
         {
             get { return _radius; }
@@ -342,11 +343,13 @@ namespace AppControl
         /// </summary>
         public void SetWindowRegion()
         {
-            var graphicsPath = new GraphicsPath();
             var rect = new Rectangle(0, 0, Width, Height);
-            // The corner size is fixed at 13 here; the Radius property does not feed into it.
-            graphicsPath = GetRoundedRectPath(rect, 13);
-            Region = new Region(graphicsPath);
+            using (var graphicsPath = GetRoundedRectPath(rect, _radius))
+            {
+                Region old = Region;
+                Region = new Region(graphicsPath);
+                old?.Dispose();
+            }
         }
 
         /// <summary>
@@ -378,9 +381,12 @@ namespace AppControl
         protected override void OnResize(EventArgs e)
         {
             // The region is rebuilt from the new Width and Height on every resize.
+            Region old = Region;
             Region = null;
+            old?.Dispose();
             // 调整大小时
             SetWindowRegion();
+            base.OnResize(e);
         }
     }
 }
