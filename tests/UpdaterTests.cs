@@ -98,16 +98,20 @@ namespace Tests
         }
 
         [Fact]
-        public void UpdateWithoutAFileOrWithTheDeviceUnpluggedTellsTheUser()
+        public void UpdateWithoutAReadableFileOrWithTheDeviceUnpluggedTellsTheUser()
         {
+            string bad = Path.Combine(_dir, "bad.bin");
+            File.WriteAllBytes(bad, new byte[3]);
             using (UpdateFrm f = Open())
             {
                 Call(f, "btn_Ok_Click", f, EventArgs.Empty);
                 DspDevice.Unplugged = true;
                 Drop(f, Bin(0xFF03010B, "V2.1", new byte[200]));
                 Call(f, "btn_Ok_Click", f, EventArgs.Empty);
+                Drop(f, bad);                                             // the good file read before is not flashed
+                Call(f, "btn_Ok_Click", f, EventArgs.Empty);
             }
-            Assert.Equal(new[] { "Failed to read upgrade file！", "Device is not online, please try again！" }, _messages);
+            Assert.Equal(new[] { "Failed to read upgrade file！", "Device is not online, please try again！", "Failed to read upgrade file！" }, _messages);
         }
 
         [Fact]

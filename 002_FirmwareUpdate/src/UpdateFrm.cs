@@ -70,13 +70,14 @@ namespace FirmwareUpdate
                 ReadBinMess();
             }
             catch
-            { }
+            { if (dt == null) InitiTable(); }
 
             // The background sender thread is started once, when the form loads. Replies are
             // handled in DevRecData.
             UsbDataSend.SendThreadStart();
             UsbDataSend.UpdateSendThd.IsBackground = true;
             UsbDataSend.DevRecData += new UsbDataSend.RecEvents(DevRecData);
+            FormClosed += delegate { UsbDataSend.DevRecData -= DevRecData; };
         }
 
         /// <summary>
@@ -108,6 +109,9 @@ namespace FirmwareUpdate
         /// </summary>
         private void ReadBinMess()
         {
+            // A file that cannot be read leaves no firmware to flash, not the one read before.
+            _binData = null;
+            FileStream fs = null;
             try
             {
                 // Reads from row 0 of the settings table, which holds the last file chosen.
@@ -119,9 +123,9 @@ namespace FirmwareUpdate
                 if (System.IO.File.Exists(binPath) == false)
                     return;
 
-                // The file is opened for read/write even though it is only read. A read-only or
-                // locked file throws here and the error is ignored.
-                FileStream fs = new FileStream(binPath, FileMode.Open, FileAccess.ReadWrite);
+                // The file is only read, so a read-only file opens too. A file that cannot be opened
+                // throws here and the error is ignored.
+                fs = new FileStream(binPath, FileMode.Open, FileAccess.Read);
                 int binSize = (int)fs.Length;                               //固件-文件长度
 
                 System.Text.Encoding coding = System.Text.Encoding.GetEncoding("gb2312"); //声明字符集，以GB2312编码为例
@@ -130,7 +134,7 @@ namespace FirmwareUpdate
                 fs.Read(mess, 0, 4);
                 // messSize is taken from the file without a range check. It sizes the info buffer
                 // below and is subtracted when the payload length is worked out, so a bad header
-                // throws and leaves the old _binData in place.
+                // throws and leaves _binData empty.
                 int messSize = BitConverter.ToInt32(mess, 0);
 
                 fs.Position = 8L;
@@ -178,6 +182,7 @@ namespace FirmwareUpdate
             }
             catch
             { }
+            finally { fs?.Close(); }
         }
 
         /// <summary>
@@ -272,9 +277,9 @@ namespace FirmwareUpdate
             // All sequence state is reset here so a second run starts clean. _addData = true makes
             // the first reply build the frame queue again.
             _tempList.Clear();
-            // Sized as the payload plus three command frames counted as 128 each, to match the
-            // fixed step in DevRecData.
-            pBar.Maximum = _binData.Length + 128 * 3;
+            // Sized as the payload in whole 128-byte blocks plus three command frames counted as
+            // 128 each, to match the fixed step in DevRecData.
+            pBar.Maximum = (_binData.Length + 127) / 128 * 128 + 128 * 3;
             pBar.Value = 0;
             _online = false;
             _stop = false;
@@ -334,14 +339,16 @@ namespace FirmwareUpdate
             if (IsHandleCreated == false) return;
             Invoke(new MethodInvoker(delegate()
             {
-                // A non-zero error code stops the sequence. The queue is left as it is, and btn_Ok
-                // stays disabled.
+                // A non-zero error code stops the sequence. The queue is left as it is (btn_Ok_Click
+                // clears it), and Update can be pressed again.
                 if (err != 0)
                 {
                     string errMess = _lanType == "L002" ? "Upgrade failed! error code:" : "升级失败！错误码：";
                     errMess += err.ToString();
                     ShowMessBox(errMess, false);
                     pBar.Value = 0;
+                    tm.Enabled = false;
+                    btn_Ok.Enabled = true;
                     return;
                 }
 
@@ -380,6 +387,7 @@ namespace FirmwareUpdate
                         {
                             string tips = _lanType == "L002" ? "No response device, upgrade failed！" : "硬件无响应，升级失败！";
                             ShowMessBox(tips, false);
+                            btn_Ok.Enabled = true;
                             return;
                         }
                         // Cleared before the frames are queued, so the next time the queue is
@@ -467,9 +475,8 @@ namespace FirmwareUpdate
 
             string d = path.Substring(0, path.LastIndexOf(Path.DirectorySeparatorChar));
             string f = path.Replace(d + Path.DirectorySeparatorChar, "");
-            // A plain substring test, so any name that contains ".bin" is accepted, not only names
-            // that end with it.
-            if (!f.Contains(".bin"))
+            // Only names that end with ".bin" are accepted.
+            if (!f.EndsWith(".bin"))
             {
                 string tips = _lanType == "L002" ? "You can only drag the file extension bin!" : "固件升级程序只接受bin文件！";
                 ShowMessBox(tips, false);
