@@ -1,11 +1,16 @@
 using System;
 using System.Collections.Generic;
 using System.Drawing;
+using System.Globalization;
 using System.IO;
+using System.Reflection;
+using System.Threading;
 using System.Windows.Forms;
 using AppClient;
+using AppControl;
 using AppRes;
 using Xunit;
+using static Tests.AppHarness;
 
 namespace Tests
 {
@@ -78,6 +83,88 @@ namespace Tests
             Assert.Equal("180°", u.Lines[0]);
             u.Value = 180.4f;                    // rounds to the same value
             Assert.Equal(2, changes);
+        }
+
+        /// <summary>
+        /// A control's protected input handler, as the window runs it
+        /// </summary>
+        private static void On(Control c, string handler, EventArgs e)
+        {
+            typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e });
+        }
+
+        private static void Press(MyNewTrackBar bar, double down)
+        {
+            On(bar, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, bar.Width / 2, (int)(bar.Height * down), 0));
+        }
+
+        [Fact]
+        public void ListFadersWithTheirDefaultListsTakeTheirEntriesAndArrowKeysReachTheNextOne()
+        {
+            var drc = new DrcValueBar();                         // 1..10, Places 2, Increment 1
+            Press(Field<MyNewTrackBar>(drc, "tBar"), 0.3);
+            Assert.Contains(drc.Value, drc.ValueList);
+            drc.Value = 1;
+            Message key = Message.Create(IntPtr.Zero, 0x100, IntPtr.Zero, IntPtr.Zero);
+            typeof(DrcValueBar).GetMethod("ProcessCmdKey", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(drc, new object[] { key, Keys.Up });
+            Assert.Equal(2f, drc.Value);
+
+            var fc = new FcControl();                            // 20, 21, 22
+            Press(Field<MyNewTrackBar>(fc, "tBar"), 0.3);
+            Assert.Contains(fc.Value, fc.ValueList);
+        }
+
+        [Fact]
+        public void ThresholdBelowOneVoltWithoutAUnitIsShownInMillivoltsWhenDraggedOrWheeled()
+        {
+            var thd = new ThdControl { MaxValue = 6, MinValue = 0.06f, Unit = "", Value = 0.5f };
+            int changes = 0;
+            thd.ValueChanged += (s, e) => changes++;
+            MyNewTrackBar bar = Field<MyNewTrackBar>(thd, "tBar");
+            typeof(MyNewTrackBar).GetMethod("ScrollTo", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(bar, new object[] { 400L });
+            Assert.Equal("400mV", Field<MyImageButton>(thd, "btn_Text").Text);
+            On(bar, "OnMouseWheel", new MouseEventArgs(MouseButtons.None, 0, 0, 0, 120));
+            Assert.Equal(new object[] { 0.65f, "650mV", 2 }, new object[] { thd.Value, Field<MyImageButton>(thd, "btn_Text").Text, changes });
+        }
+
+        [Fact]
+        public void TypingInTheFilePathBoxRaisesItsTextAndValueChanged()
+        {
+            var box = new TextBoxx();
+            var seen = new List<string>();
+            box.TextChanged += (s, e) => seen.Add("text");
+            box.ValueChanged += (s, e) => seen.Add("value");
+            Field<MyBaseTextBox>(box, "txt").Text = "fw.bin";
+            Assert.Equal(new[] { "text", "value" }, seen);
+        }
+
+        [Fact]
+        public void EnlargedEqBandShowsKilohertzAlsoWhereTheDecimalSeparatorIsAComma()
+        {
+            CultureInfo was = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                var eq = new EqControlX { Fc = 1250 };
+                Assert.Equal("1k25", Field<MyLable>(eq, "lbl_Text").Text);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = was;
+            }
+        }
+
+        [Fact]
+        public void OutputFaderShowsItsChannelWithItsTitle()
+        {
+            using (var f = new Form())
+            {
+                var level = new OutputLevel { Text = "CH 1" };
+                f.Controls.Add(level);
+                f.Show();
+                Assert.True(level.TitleVisible);
+                Assert.True(Field<MyLable>(level, "lbl_Chn").Visible);
+            }
         }
 
         [Fact]

@@ -317,6 +317,11 @@ namespace Tests
                 Settle();
                 Assert.Equal(d.Time, OnDevice(Mess().DelayList["Out3"], 6).Delay.Time);
 
+                Type(ms, "3.5");
+                Pick("FL_Tweeter");                                    // another speaker before the send: still sent
+                Assert.Equal(3.5f, OnDevice(Mess().DelayList["Out3"], 6).Delay.Time);
+                Pick("FR_Midbass");
+
                 float sent = d.Time;
                 Offline(() => Type(ms, "25"));
                 Assert.Equal(20f, d.Time);

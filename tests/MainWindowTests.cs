@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using AppClient;
 using AppControl;
 using DevOperate;
+using UsbLibrary;
 using Xunit;
 
 namespace Tests
@@ -66,6 +67,13 @@ namespace Tests
             _answer = f => Answer(f, "btn_Yes_Click");
             Menu("ts_Reset").PerformClick();
             Assert.Equal(new object[] { def, 2u, 0 }, new object[] { Level(), Mess().BootPreset, Buttons("btn_Preset").SelectedIndex });
+
+            DspDevice.Unplugged = false;                                   // the DSP plugged in after the reset is connected
+            _answer = f => Call(f, "btn_Cancel_Click");
+            Menu("ts_Connect").PerformClick();
+            Pump(() => _seen.Contains("Frm004"));
+            Idle();
+            Assert.True(Mess().Online && CSysMess.Connected);
         }
 
         [Fact]
@@ -82,6 +90,25 @@ namespace Tests
             Pump(() => _seen.Contains("Frm004"));
             Idle();
             Assert.True(Mess().Online && CSysMess.Connected);
+        }
+
+        [Fact]
+        public void UpdateThroughTheBootloaderDiskWithNoDiskFoundFailsAndGivesTheFileChoiceBack()
+        {
+            Online();
+            string bin = System.IO.Path.GetTempFileName();
+            _answer = f => { if (f is Frm014) Answer(f, null); };
+            using (Frm019 update = new Frm019())
+            {
+                update.Show();
+                Field<TextBoxx>(update, "txt_Path").Text = bin;
+                Call(update, "btn_Update_Click");
+                Call(update, "btn_Update_Click");                          // pressed again while it runs
+                Pump(() => _said.Count > 0);
+                Assert.Equal(new[] { "Updating the firmware failed!" }, _said);
+                Assert.True(Field<TextBoxx>(update, "txt_Path").Visible);
+            }
+            System.IO.File.Delete(bin);
         }
 
         [Fact]

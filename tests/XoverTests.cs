@@ -129,6 +129,17 @@ namespace Tests
         }
 
         [Fact]
+        public void TheSpeakerSizeStepSetsEachOutputsFiltersFromItsDefaultSize()
+        {
+            var frames = new System.Collections.Generic.Queue<DataFrame>();
+            using (Frm008 sizes = new Frm008(frames))
+                sizes.Show();
+            Hlpf hp = Mess().HpfList["Out0"].Hlpf, lp = Mess().LpfList["Out0"].Hlpf;     // not assigned: size "None"
+            Assert.Equal(new object[] { 20u, 20000u, (byte)1, (byte)1 }, new object[] { hp.Fc, lp.Fc, hp.Type, lp.Type }); // ButterWorth_12
+            Assert.NotEmpty(frames);
+        }
+
+        [Fact]
         public void OnlyTheBandsBetweenHpfAndLpfAreUsed()
         {
             Assert.Equal(Enumerable.Range(4, 11), UsedBands());                 // 50 Hz .. 500 Hz

@@ -279,7 +279,7 @@ namespace AppClient
         /// <summary>
         /// TrackBar 的ControlsValue 属性的步进刻度
         /// </summary>
-        [DefaultValue(100)]
+        [DefaultValue(1)]
         [Category("附加属性")]
         [Description("刻度最大格步进值")]
         public int TickLargeStep
@@ -559,6 +559,8 @@ namespace AppClient
                 drawRect.Left + drawRect.Width / 2,
                 drawRect.Top,
                 frm);
+            vTextBrush.Dispose();
+            frm.Dispose();
         }
 
         private void DrawTickLine(Graphics g, RectangleF drawRect, int tickFrequency,
@@ -591,6 +593,7 @@ namespace AppClient
             // The top line always marks the maximum, matching the label drawn there by
             // DrawTickText.
             g.DrawLine(vPen, drawRect.Left, drawRect.Top, drawRect.Right, drawRect.Top);
+            vPen.Dispose();
         }
 
         #endregion

@@ -26,13 +26,14 @@ namespace AppClient
             this.tBar.MouseWheel += new MouseEventHandler(tBar_MouseWheel);
             this.tBar.MouseUp += new MouseEventHandler(tBar_MouseUp);
 
-            // Adding through the getter bypasses the ValueList setter. These defaults are
-            // therefore not sorted or mapped onto the designer's track bar range until ValueList
-            // is assigned.
+            // Adding through the getter bypasses the ValueList setter, so the designer's track bar
+            // range is mapped onto the indices of these defaults here.
             for (int i = 1; i <= 10; i++)
             {
                 ValueList.Add(i);
             }
+            this.tBar.Minimum = 0;
+            this.tBar.Maximum = _valueList.Count - 1;
         }
         private List<float> _valueList = new List<float>();
         public List<float> ValueList
@@ -336,9 +337,9 @@ namespace AppClient
         /// Snaps svalue to an entry of ValueList by walking away from the current Value in steps of
         /// 1 divided by "1" padded to Places digits. Places 2 gives "10" and a step of 0.1, Places
         /// 3 gives 0.01, and Places 0 or 1 gives 1. Above Value the walk goes up and below it goes
-        /// down, and the first candidate tested is one step beyond svalue. Once the walk passes
-        /// MaxValue or MinValue it returns false and newvalue equals svalue. When svalue equals
-        /// Value it returns true at once.
+        /// down, and the first candidate tested is svalue itself; each step is rounded to Places so
+        /// that the sums do not drift off the entries. Once the walk passes MaxValue or MinValue it
+        /// returns false and newvalue equals svalue. When svalue equals Value it returns true at once.
         /// </summary>
         private bool FindValue(float svalue, out float newvalue)
         {
@@ -353,8 +354,6 @@ namespace AppClient
             {
                 while (true)
                 {
-                    finvalue = finvalue + step;
-
                     // MaxValue and MinValue are not derived from ValueList, so list entries
                     // outside them can never be reached by this search or by the arrow keys.
                     if (finvalue > this._maxValue)
@@ -370,14 +369,13 @@ namespace AppClient
                         flag = true;
                         break;
                     }
+                    finvalue = (float)Math.Round(finvalue + step, this.Places);
                 }
             }
             else if (finvalue < this._value)
             {
                 while (true)
                 {
-                    finvalue = finvalue - step;
-
                     if (finvalue < this._minValue)
                     {
                         break;
@@ -389,6 +387,7 @@ namespace AppClient
                         flag = true;
                         break;
                     }
+                    finvalue = (float)Math.Round(finvalue - step, this.Places);
                 }
             }
             else

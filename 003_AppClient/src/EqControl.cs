@@ -753,6 +753,8 @@ namespace AppClient
             if (x > 0) text = "+" + text;
             if (x == 0) text += "dB";
             g.DrawString(text, font, foreBrush, drawRect.Left + drawRect.Width / 2, drawRect.Top, format);
+            foreBrush.Dispose();
+            format.Dispose();
         }
 
         /// <summary>

@@ -260,9 +260,9 @@ namespace AppClient
                     }
                     else
                     {
-                        // b lies between 0 and 1, so "0.00" always has one '.', and the part after
-                        // it is the two-digit remainder.
-                        string bStr = b.ToString("0.00");
+                        // b lies between 0 and 1, so "0.00" in the invariant culture always has one
+                        // '.', and the part after it is the two-digit remainder.
+                        string bStr = b.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
                         this.lbl_Text.Text = a + "k" + bStr.Split('.')[1];
                     }
                 }
@@ -304,7 +304,7 @@ namespace AppClient
             }
         }
 
-        [Category("附加属性"), Description("刻度最大格步进值"), DefaultValue(100)]
+        [Category("附加属性"), Description("刻度最大格步进值"), DefaultValue(1)]
         public int TickLargeStep
         {
             get

@@ -109,6 +109,9 @@ namespace AppClient
             _valueList.Add(20);
             _valueList.Add(21);
             _valueList.Add(22);
+            // The bar works in list indices, so the designer's -1800..6 range becomes 0..Count-1.
+            this.tBar.Minimum = 0;
+            this.tBar.Maximum = _valueList.Count - 1;
         }
 
         /// <summary>
@@ -560,6 +563,8 @@ namespace AppClient
             if (cc == 0)
                 strMax += "dB";
             g.DrawString(strMax, font, brush, drawRect.Left + drawRect.Width / 2, drawRect.Top, stringFormat);
+            brush.Dispose();
+            stringFormat.Dispose();
         }
 
         /// <summary>
@@ -597,6 +602,7 @@ namespace AppClient
             // The top line is drawn separately because the loop deliberately stops short of the
             // top.
             g.DrawLine(pen, drawRect.Left, drawRect.Top, drawRect.Right, drawRect.Top);
+            pen.Dispose();
         }
 
         #endregion

@@ -1236,7 +1236,7 @@ namespace AppClient
             this.Ratio.Size = new System.Drawing.Size(41, 204);
             this.Ratio.TabIndex = 58;
             this.Ratio.TabStop = false;
-            this.Ratio.Text = "THRESH";
+            this.Ratio.Text = "Ratio";
             this.Ratio.TextColor = System.Drawing.SystemColors.ControlText;
             this.Ratio.TextFont = new System.Drawing.Font("宋体", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.Ratio.TickFrequency = 1;

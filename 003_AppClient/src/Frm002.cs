@@ -621,15 +621,17 @@ namespace AppClient
                     dm.DelayList[_chn].Delay.Time = ms2;
                     break;
             }
-            // Every delay change resends after 200 ms through tm_Delay. tm_Delay_Elapsed uses the
-            // current _chn, not a saved channel.
+            // Every delay change resends after 200 ms through tm_Delay, for the channel saved in
+            // it. Another channel's delay still waiting for it is sent first.
+            if (tm_Delay.Enabled && tm_Delay.Channel != _chn) tm_Delay_Elapsed(tm_Delay, null);
+            tm_Delay.Channel = _chn;
             tm_Delay.Enabled = true;
         }
         //for tm
         private void tm_Delay_Elapsed(object sender, ElapsedEventArgs e)
         {
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.DelayList[_chn], (ushort)AppEnum.ObjType.Gain, false);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.DelayList[tm_Delay.Channel], (ushort)AppEnum.ObjType.Gain, false);
             tm_Delay.Enabled = false;
         }
 

@@ -59,6 +59,34 @@ namespace AppClient
             // later.
             dt = CSysMess.DB.ExecSql("select * from SpeakSize where proid='" + CSysMess.CurDevRow["proid"].ToString().Replace("'", "''") + "'");
 
+            DataTable uidt = CSysMess.CurDevRow["defdt"] as DataTable;
+            // The HPF Type list comes from the device's parameter table. Its order gives the Type
+            // codes used for both the high-pass and the low-pass filter. It is read before the
+            // defaults below are set, since each of them looks its types up in it.
+            DataRow[] uirow = uidt.Select("module='HPF' and chntype='Out' and parmname='Type' ");
+
+            // fixedval holds '|'-separated groups; the type names are the first.
+            string tpStr = uirow[0]["fixedval"].ToString().Split('|')[0];
+            string[] tpList;
+
+            tpList = tpStr.Split(',');
+            hltpList = tpList.ToList<string>();
+            foreach (var item in tpList)
+            {
+                string[] tttest;
+                // Each entry is read as mode_slope. An entry with no underscore would make
+                // tttest[1] throw.
+                tttest = item.Split('_');
+                if (tttest[0].Equals("ButterWorth"))
+                {
+                    bwList.Add(tttest[1]);
+                }
+                else if (tttest[0].Equals("Linkwitz"))
+                {
+                    lwList.Add(tttest[1]);
+                }
+            }
+
             DevMess mess = CSysMess.CurDevRow["mess"] as DevMess;
             foreach (Control item in pnl_Main.Controls )
             {
@@ -107,32 +135,6 @@ namespace AppClient
                 // above. Loading the form therefore already queues frames for every channel that
                 // gets a default.
                 temp.Text = defdtrow[0]["defspksize"].ToString();
-            }
-
-            DataTable uidt = CSysMess.CurDevRow["defdt"] as DataTable;
-            // The HPF Type list comes from the device's parameter table. Its order gives the Type
-            // codes used for both the high-pass and the low-pass filter.
-            DataRow[] uirow = uidt.Select("module='HPF' and chntype='Out' and parmname='Type' ");
-
-            string tpStr = uirow[0]["fixedval"].ToString();
-            string[] tpList;
-
-            tpList = tpStr.Split(',');
-            hltpList = tpList.ToList<string>();
-            foreach (var item in tpList)
-            {
-                string[] tttest;
-                // Each entry is read as mode_slope. An entry with no underscore would make
-                // tttest[1] throw.
-                tttest = item.Split('_');
-                if (tttest[0].Equals("ButterWorth"))
-                {
-                    bwList.Add(tttest[1]);
-                }
-                else if (tttest[0].Equals("Linkwitz"))
-                {
-                    lwList.Add(tttest[1]);
-                }
             }
         }
 

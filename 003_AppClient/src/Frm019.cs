@@ -61,6 +61,8 @@ namespace AppClient
 
         private void btn_Update_Click(object sender, EventArgs e)
         {
+            // The bar is shown from here until the update has failed or the copy has finished.
+            if (pBar.Visible) return;
             if (txt_Path.Text == "")
             {
                 Frm014 frmInfo = new Frm014();
@@ -112,6 +114,7 @@ namespace AppClient
             while (_stime.AddMilliseconds(_costime) >=
                    DateTime.Now)
             {
+                if (bworker.CancellationPending) { e.Cancel = true; return; }
                 using (ManagementClass disks = new ManagementClass("Win32_Diskdrive"))
                 {
                     ManagementObjectCollection moc = disks.GetInstances();
@@ -171,6 +174,7 @@ namespace AppClient
                                     }
 
                                     //格式化磁盘      
+                                    if (bworker.CancellationPending) { e.Cancel = true; return; }
                                     Process pr = new Process();
                                     pr.StartInfo.FileName = "cmd.exe"; //启动程序名称
                                     pr.StartInfo.UseShellExecute = false; //是否使用操作系统shell启动
@@ -208,9 +212,10 @@ namespace AppClient
 
         private void bworker_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
-            // "F" puts back the file selection controls. Any other result starts the copy to the
-            // formatted drive.
-            if (e.Result.ToString() == "F")
+            // A cancelled update (Close) goes no further. "F" or an error in DoWork puts back the
+            // file selection controls. Any other result starts the copy to the formatted drive.
+            if (e.Cancelled || IsDisposed) return;
+            if (e.Error != null || e.Result.ToString() == "F")
             {
                 txt_Path.Visible = true;
                 btn_Select.Visible = true;
@@ -247,10 +252,10 @@ namespace AppClient
                 // Chunks are written with FileMode.Append, so an old copy must be removed first or
                 // the new data would land after it.
                 if (File.Exists(_copyPath)) File.Delete(_copyPath);
-                if (totalSize > BUFFER_SIZE)
+                if (totalSize > 0)
                 {
-                    buffer = new byte[BUFFER_SIZE];
-                    stream.BeginRead(buffer, 0, BUFFER_SIZE,
+                    buffer = new byte[Math.Min(totalSize, BUFFER_SIZE)];
+                    stream.BeginRead(buffer, 0, buffer.Length,
                                      AsyncCopyFile, null);
                 }
                 else

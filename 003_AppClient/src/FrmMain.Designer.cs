@@ -10,6 +10,11 @@ namespace AppClient
             {
                 components.Dispose();
             }
+            if (disposing && !IsDisposed)
+            {
+                pfc.Dispose();
+                System.Runtime.InteropServices.Marshal.FreeCoTaskMem(_fontMem);
+            }
             base.Dispose(disposing);
         }
 

@@ -30,18 +30,13 @@ namespace AppClient
         /// 创建字体
         /// </summary>
         private PrivateFontCollection pfc = new PrivateFontCollection();
+        private IntPtr _fontMem;
 
         public FrmMain()
         {
             InitializeComponent();
             byte[] fMemory = Resources.fzlth_GBK;
-            unsafe
-            {
-                fixed (byte* pFont = fMemory)
-                {
-                    pfc.AddMemoryFont((IntPtr)pFont, fMemory.Length);
-                }
-            }
+            _fontMem = FontHelper.AddMemoryFont(pfc, fMemory);
 
             FrmSearch frmSearch = new FrmSearch();
             frmSearch.ShowDialog();
@@ -1265,6 +1260,8 @@ namespace AppClient
             {
                 UsbDataSend.SetWait(true);
                 string newKey = CSysMess.CurDevRow["guid"].ToString();
+                // InitiDevice adds a new row under the same guid: the old one goes first
+                CSysMess.ProjectDt.Rows.Remove(CSysMess.CurDevRow);
                 InitiDevice(newKey);
                 UsbDataSend.SetWait(false);
                 RefrshForm();

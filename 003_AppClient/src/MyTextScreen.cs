@@ -40,6 +40,7 @@ namespace AppClient
         #region 续集属性
 
         private PrivateFontCollection pfc;
+        private IntPtr _fontMem;
         Dictionary<string, Font> _fontList;
         string _langType;
         string _onlineText;
@@ -191,18 +192,26 @@ namespace AppClient
         #endregion
 
         /// <summary>
-        /// bytes must hold at least one font face, because Families[0] is read. The array stays
-        /// pinned only while AddMemoryFont runs. The collection is kept in pfc: the font stops
-        /// working once its collection is collected.
+        /// bytes must hold at least one font face, because Families[0] is read. The collection is
+        /// kept in pfc and its font memory in _fontMem: the font stops working once its collection
+        /// is collected. Both are released at Dispose.
         /// </summary>
-        public unsafe Font GetResoruceFont(byte[] bytes, float size, FontStyle style)
+        public Font GetResoruceFont(byte[] bytes, float size, FontStyle style)
         {
             pfc = new PrivateFontCollection();
-            fixed (byte* p = bytes)
-            {
-                pfc.AddMemoryFont((IntPtr)p, bytes.Length);
-            }
+            _fontMem = AppRes.FontHelper.AddMemoryFont(pfc, bytes);
             return new Font(AppRes.FontHelper.DrawableFamily(pfc.Families[0]), size, style);
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && !IsDisposed)
+            {
+                _fontList["L001"].Dispose();
+                pfc.Dispose();
+                System.Runtime.InteropServices.Marshal.FreeCoTaskMem(_fontMem);
+            }
+            base.Dispose(disposing);
         }
 
         /// <summary>

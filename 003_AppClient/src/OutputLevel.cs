@@ -31,17 +31,11 @@ namespace AppClient
             tBar.MouseMove += new MouseEventHandler(tBar_MouseMove);
             tBar.MouseWheel += new MouseEventHandler(tBar_MouseWheel);
             btn_Mute.Click += new EventHandler(btn_Mute_Click);
-            unsafe
-            {
-                // pfc is a field initializer, so it already exists here. Families[0] below needs
-                // this resource to hold at least one font family.
-                byte[] fontdata = AppClient.Properties.Resources.LEDNUM;
-                // The byte array is pinned only while AddMemoryFont runs.
-                fixed (byte* pFontData = fontdata)
-                {
-                    pfc.AddMemoryFont((IntPtr)pFontData, fontdata.Length);
-                }
-            }
+            // pfc is a field initializer, so it already exists here. Families[0] below needs
+            // this resource to hold at least one font family.
+            byte[] fontdata = AppClient.Properties.Resources.LEDNUM;
+            // The font is read from unmanaged memory kept until Dispose.
+            _fontMem = FontHelper.AddMemoryFont(pfc, fontdata);
             Font font = new Font(FontHelper.DrawableFamily(pfc.Families[0]), 6, FontStyle.Regular, GraphicsUnit.Point, 0);
             btn_Text.Font = font;
         }
@@ -104,6 +98,7 @@ namespace AppClient
         /// </summary>
         private float _defaultValue = 0;
         private PrivateFontCollection pfc = new PrivateFontCollection();
+        private IntPtr _fontMem;
         #endregion
         #region Public Properties
 
@@ -545,6 +540,12 @@ namespace AppClient
             {
                 components.Dispose();
             }
+            if (disposing && !IsDisposed)
+            {
+                btn_Text.Font.Dispose();
+                pfc.Dispose();
+                System.Runtime.InteropServices.Marshal.FreeCoTaskMem(_fontMem);
+            }
             base.Dispose(disposing);
         }
 
@@ -660,7 +661,7 @@ namespace AppClient
             this.lbl_Chn.TabIndex = 9;
             this.lbl_Chn.Text = "Ch1";
             this.lbl_Chn.TextStyle = AppControl.TextStyle.Normal;
-            this.lbl_Chn.Visible = false;
+            this.lbl_Chn.Visible = true;
             // 
             // OutputLevel
             // 

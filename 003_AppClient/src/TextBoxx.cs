@@ -220,9 +220,9 @@ namespace AppClient
 
         void txt_TextChanged(object sender, EventArgs e)
         {
-            // A text change re-raises this control's SizeChanged event, not a text event. The
-            // ValueChanged event declared here is never raised by the code shown.
-            base.OnSizeChanged(e);
+            // A text change in the inner box is this control's text and value change.
+            OnTextChanged(e);
+            if (ValueChanged != null) ValueChanged(this, e);
         }
 
         #endregion

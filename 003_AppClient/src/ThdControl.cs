@@ -240,7 +240,7 @@ namespace AppClient
             }
         }
 
-        [Category("附加属性"), DefaultValue(100)]
+        [Category("附加属性"), DefaultValue(1)]
         [Description("刻度最大格步进值")]
         public int TickLargeStep
         {
@@ -355,9 +355,9 @@ namespace AppClient
             _value = float.Parse((tBar.Value / (float)1000).ToString(strs));
             float oldvalue = _value;
 
-            // With an empty unit, the label is parsed as a bare number. That fails on a label
-            // ending in "mV", which any value below 1 produces.
-            if (_unit == "")
+            // With an empty unit, a label without "mV" is parsed as a bare number; a label ending
+            // in "mV", which any value below 1 produces, is read below.
+            if (_unit == "" && !btn_Text.Text.Contains("mV"))
             {
                 oldvalue = float.Parse(btn_Text.Text);
 
@@ -481,7 +481,7 @@ namespace AppClient
 
             _value = float.Parse((tBar.Value / (float)1000).ToString(strs));
             float oldvalue = _value;
-            if (_unit == "")
+            if (_unit == "" && !btn_Text.Text.Contains("mV"))
             {
                 oldvalue = float.Parse(btn_Text.Text);
 
@@ -489,10 +489,11 @@ namespace AppClient
             }
             else
             {
-                // "mV" is stripped before "V", and then the unit is stripped, so the label reduces
-                // to a plain number. A millivolt label is not divided by 1000 here, so oldvalue is
-                // then a thousand times the volt value.
-                oldvalue = float.Parse(btn_Text.Text.Replace("mV", "").Replace("V", "").Replace(_unit, ""));
+                // A millivolt label is divided by 1000 to give volts, as in tBar_Scroll. Otherwise
+                // "V" and then the unit are stripped, so the label reduces to a plain number.
+                oldvalue = btn_Text.Text.Contains("mV")
+                    ? (float)(Convert.ToDecimal(btn_Text.Text.Replace("mV", "")) / 1000)
+                    : float.Parse(btn_Text.Text.Replace("V", "").Replace(_unit, ""));
             }
 
             if (_value < 1)
