@@ -101,7 +101,7 @@ namespace Tests
         [Fact]
         public void ListFadersWithTheirDefaultListsTakeTheirEntriesAndArrowKeysReachTheNextOne()
         {
-            var drc = new DrcValueBar();                         // 1..10, Places 2, Increment 1
+            var drc = new DrcValueBar();                         // 1..10, Places 2, Up steps 0.1
             Press(Field<MyNewTrackBar>(drc, "tBar"), 0.3);
             Assert.Contains(drc.Value, drc.ValueList);
             drc.Value = 1;

@@ -118,7 +118,7 @@ namespace AppClient
         /// <summary>
         /// 指定显示的小数位
         /// </summary>
-        [DefaultValue(0)]
+        [DefaultValue(2)]
         [Description("指定显示的小数位")]
         [Category("附加属性")]
         public int Places
@@ -129,16 +129,17 @@ namespace AppClient
                 _places = value;
                 string vPlaceString = "0.".PadRight(_places + 2, '0');
                 // Changing Places re-rounds the stored value as well, not just the text, so _value
-                // never keeps more decimals than are shown.
+                // never keeps more decimals than are shown; the bar follows it.
                 _value = (float)Convert.ToDecimal(_value.ToString(vPlaceString));
                 this.btn_Text.Text = _value.ToString(vPlaceString) + _unit;
+                tBar.Value = Convert.ToInt32(_value * 100);
             }
         }
 
         /// <summary>
         /// 单位
         /// </summary>
-        [DefaultValue("")]
+        [DefaultValue("dB")]
         [Description("单位")]
         [Category("附加属性")]
         public string Unit

@@ -180,7 +180,7 @@ namespace AppClient
         public int TickFrequency
         {
             get { return this._tickFrequency; }
-            set { this._tickFrequency = value; }
+            set { this._tickFrequency = value; this.tBar.TickFrequency = value; }
         }
 
         private float _mouseWheelIncrement = 0.25f;
@@ -528,13 +528,13 @@ namespace AppClient
             {
                 switch (keyData)
                 {
-                    // Down and Right both lower the value by Increment, and Up and Left both raise
-                    // it. Each result is clamped to MinValue or MaxValue, rounded to Places, then
+                    // Down and Right both lower the value, and Up and Left both raise it, by
+                    // UpDownKeyIncrement or LeftRightKeyIncrement. Each result is clamped to MinValue or MaxValue, rounded to Places, then
                     // snapped by FindValue. Setting Value raises nothing, so ValueChanged is
                     // raised here only when an entry was found.
                     case Keys.Down:
                         {
-                            lastValue -= this._ncrement;
+                            lastValue -= this._upDownKeyIncrement;
                             if (lastValue < this._minValue)
                             {
                                 lastValue = this._minValue;
@@ -556,7 +556,7 @@ namespace AppClient
                         break;
                     case Keys.Up:
                         {
-                            lastValue += this._ncrement;
+                            lastValue += this._upDownKeyIncrement;
                             if (lastValue > this._maxValue)
                             {
                                 lastValue = this._maxValue;
@@ -576,7 +576,7 @@ namespace AppClient
                         break;
                     case Keys.Right:
                         {
-                            lastValue -= this._ncrement;
+                            lastValue -= this._leftRightKeyIncrement;
 
                             if (lastValue < this._minValue)
                             {
@@ -597,7 +597,7 @@ namespace AppClient
                         break;
                     case Keys.Left:
                         {
-                            lastValue += this._ncrement;
+                            lastValue += this._leftRightKeyIncrement;
 
                             if (lastValue > this._maxValue)
                             {

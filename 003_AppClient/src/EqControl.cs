@@ -421,7 +421,7 @@ namespace AppClient
         /// <summary>
         /// 刻度最大格步进值
         /// </summary>
-        [DefaultValue(100)]
+        [DefaultValue(1)]
         [Category("附加属性")]
         [Description("刻度最大格步进值")]
         public int TickLargeStep
@@ -787,6 +787,7 @@ namespace AppClient
                 g.DrawLine(pen, x1, y, drawRect.Right, y);
             }
             g.DrawLine(pen, drawRect.Left, drawRect.Top, drawRect.Right, drawRect.Top);
+            pen.Dispose();
         }
 
         /// <summary>

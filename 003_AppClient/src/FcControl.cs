@@ -242,6 +242,9 @@ namespace AppClient
                 // the designer's -1800..6 range.
                 this.tBar.Minimum = 0;
                 this.tBar.Maximum = _valueList.Count - 1;
+                // The value, its text and the bar follow the new list; a value not in it becomes
+                // the first entry.
+                Value = _valueList.Contains(_value) ? _value : _valueList[0];
             }
         }
 

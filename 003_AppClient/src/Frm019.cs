@@ -277,9 +277,11 @@ namespace AppClient
                 read = stream.EndRead(ar);
             }
             //将读取到数据写入到指定的目标文件  
-            var desFile = new FileStream(_copyPath, FileMode.Append, FileAccess.Write);
-            desFile.Write(buffer, 0, buffer.Length);
-            desFile.Close();
+            using (var desFile = new FileStream(_copyPath, FileMode.Append, FileAccess.Write))
+            {
+                desFile.Write(buffer, 0, buffer.Length);
+                desFile.Close();
+            }
 
             position += read;
             MethodInvoker progress = SynchProgressBar;

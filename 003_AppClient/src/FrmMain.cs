@@ -893,6 +893,7 @@ namespace AppClient
                 {
                     UsbDataSend.USBConect();
                 }
+                manualReset.Reset();
                 FrameBuild.Broadcast(key);
                 manualReset.WaitOne();
             }
@@ -1058,7 +1059,6 @@ namespace AppClient
                 mess.PresetFlag[pm.PresetNo] = 1;
                 DevArchive archive = AppCommon.BuildArchive(CSysMess.CurDevRow);
                 mess.Aarhive[pm.PresetNo] = archive;
-                _tempDic.Enqueue(f);
                 f = FrameBuild.BuildFrame(CSysMess.CurDevRow, pm, 0x09);
                 _tempDic.Enqueue(f);
             }
@@ -1182,10 +1182,12 @@ namespace AppClient
             try
             {
                 byte[] buffer = ObjHelper.SerializeObject(fac);
-                FileStream writer = new FileStream(path, FileMode.Create);
-                writer.Write(buffer, 0, buffer.Length);
-                writer.Flush();
-                writer.Close();
+                using (FileStream writer = new FileStream(path, FileMode.Create))
+                {
+                    writer.Write(buffer, 0, buffer.Length);
+                    writer.Flush();
+                    writer.Close();
+                }
                 MyMsBox frm001 = new MyMsBox();
                 frm001.Show();
             }

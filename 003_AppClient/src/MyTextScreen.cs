@@ -262,7 +262,7 @@ namespace AppClient
 
                 //Calculate where to put the text
                 RectangleF textRect = new RectangleF((recProgress.Width - txtWidth) / 2 + recProgress.X, (recProgress.Height - txtHeight) / 2 + recProgress.Y + 1, txtWidth, txtHeight);
-                e.Graphics.DrawString(value, _fontList[_langType], new SolidBrush(Color.Red), textRect, sf);
+                e.Graphics.DrawString(value, _fontList[_langType], Brushes.Red, textRect, sf);
             }
             else if (_showBaseText)
             {

@@ -213,7 +213,7 @@ namespace AppClient
                 Invalidate();
             }
         }
-        [Category("附加属性"), DefaultValue(100), Description("刻度最大格步进值")]
+        [Category("附加属性"), DefaultValue(1), Description("刻度最大格步进值")]
         public int TickLargeStep
         {
             get { return _tickLargeStep; }

@@ -56,7 +56,7 @@ namespace AppClient
         #region 公共属性
 
         [Description("指定显示的小数位")]
-        [Category("附加属性"), DefaultValue(0)]
+        [Category("附加属性"), DefaultValue(3)]
         public int Places
         {
             set
@@ -83,7 +83,7 @@ namespace AppClient
             }
         }
 
-        [Category("附加属性"), DefaultValue("")]
+        [Category("附加属性"), DefaultValue("V")]
         [Description("单位")]
         public string Unit
         {
