@@ -271,7 +271,9 @@ namespace Tests
                 Assert.Equal(new object[] { drc.Release, drc.Bypass }, new object[] { got.Release, got.Bypass });
 
                 float volts = thrd.Value;
+                Mess().CompList["Out1"].RmsDrc.Ratio = 25;             // between two steps of the list
                 Pick("FR_Tweeter");
+                Assert.Equal(new[] { 25f, 2 }, new[] { ratio.Value, Field<MyNewTrackBar>(ratio, "tBar").Value });  // the bar at 30:1, not 10:1
                 Pick("FL_Tweeter");
                 Assert.Equal(volts, thrd.Value);                       // shown again in V from the dB kept
 

@@ -68,14 +68,16 @@ namespace AppClient
         {
             get { return _value; }
             // Rounds to Places decimals, so Places 2 turns 3.14159 into 3.14, then moves the track
-            // bar to that value's index in ValueList. Raises no ValueChanged, so callers that need
-            // the event raise it themselves.
+            // bar to that value's index in the sorted ValueList, or to the next entry above it (the
+            // last when none is) when the value is not in the list. Raises no ValueChanged, so
+            // callers that need the event raise it themselves.
             set
             {
                 string tempString2 = "0.".PadRight(Places + 2, '0');
                 this._value = (float)Convert.ToDecimal(value.ToString(tempString2));
                 this.lbl_Value.Text = this._value + this._unit;
-                this.tBar.Value = _valueList.IndexOf(this._value);
+                int index = _valueList.BinarySearch(this._value);
+                this.tBar.Value = index >= 0 ? index : ~index;
                 Control c1 = this.Controls["Udtext"];
                 if (c1 != null)
                 {

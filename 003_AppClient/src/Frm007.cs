@@ -254,6 +254,7 @@ namespace AppClient
         {
             DevMess cm = CSysMess.CurDevRow["mess"] as DevMess;
             DataFrame _df = null;
+            List<DataFrame> frames = new List<DataFrame>();
             foreach (string name in cm.ChModeList.Keys)
             {
                 byte site = cm.ChModeList[name].ChMode.Site;
@@ -261,8 +262,8 @@ namespace AppClient
                 byte spkid = cm.ChModeList[name].ChMode.Speaker;
                 DataRow[] selectRow = dt.Select("speakid=" + spkid + " and spksite=" + site 
                     + " and spkside=" + side);
-                // If a channel's position has no SpeakSet row, the form stays open. Frames already
-                // queued for earlier channels stay in _tempDic.
+                // If a channel's position has no SpeakSet row, the form stays open and nothing is
+                // queued; the frames reach _tempDic only once every channel has its row.
                 if (selectRow.Length == 0) return;
                 cm.HpfList[name].Hlpf.Fc = Convert.ToUInt32(selectRow[0]["hp"].ToString());
                 cm.LpfList[name].Hlpf.Fc = Convert.ToUInt32(selectRow[0]["lp"].ToString());
@@ -277,13 +278,14 @@ namespace AppClient
                 // Frames are queued per channel in a fixed order: HPF, then LPF, then the channel
                 // mode.
                 _df = FrameBuild.BuildFrame(CSysMess.CurDevRow, cm.HpfList[name],5);
-                _tempDic.Enqueue(_df);
+                frames.Add(_df);
                 _df = FrameBuild.BuildFrame(CSysMess.CurDevRow, cm.LpfList[name], 5);
-                _tempDic.Enqueue(_df);
+                frames.Add(_df);
                 _df = FrameBuild.BuildFrame(CSysMess.CurDevRow, cm.ChModeList[name], 26);
-                _tempDic.Enqueue(_df);
+                frames.Add(_df);
                 
             }
+            frames.ForEach(_tempDic.Enqueue);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }
