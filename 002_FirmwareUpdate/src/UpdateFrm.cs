@@ -7,6 +7,7 @@ using System.IO;
 using System.Net.Sockets;
 using System.Text;
 using System.Threading;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using System.Xml;
 using AppControl;
@@ -337,7 +338,7 @@ namespace FirmwareUpdate
             // Replies come in on the USB sender thread. Invoke moves them onto the UI thread, and
             // it needs the window handle to exist.
             if (IsHandleCreated == false) return;
-            Invoke(new MethodInvoker(delegate()
+            Invoke(new MethodInvoker(async delegate()
             {
                 // A non-zero error code stops the sequence. The queue is left as it is (btn_Ok_Click
                 // clears it), and Update can be pressed again.
@@ -363,14 +364,15 @@ namespace FirmwareUpdate
                 {
                     if (_addData)
                     {
-                        // This runs inside Invoke on the UI thread. The sleep and the reconnect
-                        // loop of up to 7 s freeze the window while they run.
-                        Thread.Sleep(1000);
+                        // This runs inside Invoke on the UI thread. The waits are awaited, so the
+                        // window and the sender thread stay free during the wait and the reconnect
+                        // loop of up to 7 s; a form closed meanwhile stops the loop.
+                        await Task.Delay(1000);
                         DateTime dtr = DateTime.Now;
                         bool isopen = false;
                         // The connection is closed and reopened until the device answers or 7 s
                         // pass. Only after a reconnect is the upgrade sequence queued.
-                        while (dtr.AddMilliseconds(7000) > DateTime.Now)                //等待设备重启，通讯连接
+                        while (!IsDisposed && dtr.AddMilliseconds(7000) > DateTime.Now) //等待设备重启，通讯连接
                         {
                             UsbDataSend.CloseUSB();
                             bool ret = UsbDataSend.USBConect();
@@ -380,8 +382,9 @@ namespace FirmwareUpdate
                                 isopen = true;
                                 break;
                             }
-                            Thread.Sleep(2);
+                            await Task.Delay(2);
                         }
+                        if (IsDisposed) return;
 
                         if (isopen == false)
                         {
