@@ -85,24 +85,12 @@ namespace Tests
             Assert.Equal(2, changes);
         }
 
-        /// <summary>
-        /// A control's protected input handler, as the window runs it
-        /// </summary>
-        private static void On(Control c, string handler, EventArgs e)
-        {
-            typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e });
-        }
-
-        private static void Press(MyNewTrackBar bar, double down)
-        {
-            On(bar, "OnMouseDown", new MouseEventArgs(MouseButtons.Left, 1, bar.Width / 2, (int)(bar.Height * down), 0));
-        }
-
         [Fact]
         public void ListFadersWithTheirDefaultListsTakeTheirEntriesAndArrowKeysReachTheNextOne()
         {
             var drc = new DrcValueBar();                         // 1..10, Places 2, Up steps 0.1
-            Press(Field<MyNewTrackBar>(drc, "tBar"), 0.3);
+            MyNewTrackBar bar = Field<MyNewTrackBar>(drc, "tBar");
+            On(bar, "OnMouseDown", At(bar, 0.3));
             Assert.Contains(drc.Value, drc.ValueList);
             drc.Value = 1;
             Message key = Message.Create(IntPtr.Zero, 0x100, IntPtr.Zero, IntPtr.Zero);
@@ -110,7 +98,8 @@ namespace Tests
             Assert.Equal(2f, drc.Value);
 
             var fc = new FcControl();                            // 20, 21, 22
-            Press(Field<MyNewTrackBar>(fc, "tBar"), 0.3);
+            bar = Field<MyNewTrackBar>(fc, "tBar");
+            On(bar, "OnMouseDown", At(bar, 0.3));
             Assert.Contains(fc.Value, fc.ValueList);
         }
 

@@ -86,6 +86,19 @@ namespace Tests
             o.GetType().GetMethod(name, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { sender ?? o, EventArgs.Empty });
         }
 
+        /// <summary>
+        /// A control's protected input handler, as the window runs it
+        /// </summary>
+        internal static void On(Control c, string handler, EventArgs e)
+        {
+            typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e });
+        }
+
+        internal static MouseEventArgs At(Control c, double down)
+        {
+            return new MouseEventArgs(MouseButtons.Left, 1, c.Width / 2, (int)(c.Height * down), 0);
+        }
+
         internal static void Pump(Func<bool> done)
         {
             DateTime end = DateTime.Now.AddSeconds(30);

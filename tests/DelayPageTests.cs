@@ -59,19 +59,6 @@ namespace Tests
                 return (T)_page.Controls.Find(name, true)[0];
             }
 
-            /// <summary>
-            /// A control's protected input handler, as the window runs it
-            /// </summary>
-            private static void On(Control c, string handler, EventArgs e)
-            {
-                typeof(Control).GetMethod(handler, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { e });
-            }
-
-            private static MouseEventArgs At(Control c, double down)
-            {
-                return new MouseEventArgs(MouseButtons.Left, 1, c.Width / 2, (int)(c.Height * down), 0);
-            }
-
             private static void Key(Control c, Keys key, int times = 1)
             {
                 for (int i = 0; i < times; i++) On(c, "OnKeyDown", new KeyEventArgs(key));
