@@ -531,9 +531,10 @@ namespace AppClient
                 switch (keyData)
                 {
                     // Down and Right both lower the value, and Up and Left both raise it, by
-                    // UpDownKeyIncrement or LeftRightKeyIncrement. Each result is clamped to MinValue or MaxValue, rounded to Places, then
-                    // snapped by FindValue. Setting Value raises nothing, so ValueChanged is
-                    // raised here only when an entry was found.
+                    // UpDownKeyIncrement or LeftRightKeyIncrement. Each result is clamped to
+                    // MinValue or MaxValue, rounded to Places, then snapped by FindValue. Setting
+                    // Value raises nothing, so ValueChanged is raised here only when an entry was
+                    // found.
                     case Keys.Down:
                         {
                             lastValue -= this._upDownKeyIncrement;
