@@ -73,9 +73,7 @@ namespace AppControl
             get
             {
                 int x = Width - CloseRect.Width - MaxRect.Width - 28;
-                var rectangle = new Rectangle(x, -1, 28, 20);
-
-                return rectangle;
+                return new Rectangle(x, -1, 28, 20);
             }
         }
 
