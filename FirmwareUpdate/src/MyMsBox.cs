@@ -13,7 +13,7 @@ namespace FirmwareUpdate
         private string _messText;
         private MyLable lbl_Text;
         private string _lanType = "L002";
-        private bool _qusetion = false;
+        private bool _question = false;
         /// <summary>
         /// 内容文本
         /// </summary>
@@ -41,14 +41,14 @@ namespace FirmwareUpdate
         /// <summary>
         /// 配置提示窗体类型为Question
         /// </summary>
-        public bool Qusetion
+        public bool Question
         {
             // This shows or hides the No button at once, but the Yes caption is chosen only in
             // Load, so set this before the dialog is shown.
             set
             {
-                _qusetion = value;
-                btn_No.Visible = _qusetion;
+                _question = value;
+                btn_No.Visible = _question;
             }
         }
 
@@ -86,7 +86,7 @@ namespace FirmwareUpdate
             // Only "L002" gives English; every other value gives Chinese.
             myLable1.Text = _lanType == "L002" ? "Tips" : "提示";
 
-            if (_qusetion)
+            if (_question)
             {
                 this.btn_Yes.Text = _lanType == "L002" ? "YES" : "是";
             }

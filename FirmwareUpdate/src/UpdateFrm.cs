@@ -22,15 +22,15 @@ namespace FirmwareUpdate
         private bool _del = false;                              //删除硬件预设
         private byte[] _binData = null;                         //固件数据
         private uint proId = 0;                                 //产品ID
-        private bool f = false;
+        private bool _exitApp = false;
         /// <summary>
         /// When this is false, Close ends the whole process. When it is true, only this form is
         /// closed.
         /// </summary>
         public bool ExitApp
         {
-            set { f = value; }
-            get { return f; }
+            set { _exitApp = value; }
+            get { return _exitApp; }
         }
 
         /// <summary>
@@ -148,7 +148,7 @@ namespace FirmwareUpdate
                     // deletion on, anything else turns it off, and blank info leaves _del at its
                     // previous value.
                     string iN = mstr.Substring(mstr.Length - 1, 1);
-                    _del = (iN == "T" ? true : false);
+                    _del = iN == "T";
                 }
                 txt_BinPath.Text = binPath;
 
@@ -409,7 +409,7 @@ namespace FirmwareUpdate
                         _tempList.Enqueue(req);
 
                         PresetDel del = new PresetDel();
-                        del.Del = (uint)(_del == true ? 1 : 0);
+                        del.Del = _del ? 1u : 0u;
                         req = BuildFrame.CommandFormat(proId, 0x103, del);                  //删除硬件预设
                         _tempList.Enqueue(req);
                         //3固件数据量128字节/块
@@ -538,7 +538,7 @@ namespace FirmwareUpdate
         private DialogResult ShowMessBox(string text, bool question)
         {
             MyMsBox msg = new MyMsBox();
-            msg.Qusetion = question;
+            msg.Question = question;
             msg.LanType = _lanType;
             msg.MessText = text;
             return msg.ShowDialog();
@@ -552,8 +552,8 @@ namespace FirmwareUpdate
             btn_Ok.Text = _lanType == "L002" ? "Update" : "更新";
             btn_Close.Text = _lanType == "L002" ? "Close" : "关闭";
 
-            pBox_E.Visible = _lanType == "L002" ? true : false;
-            pBox_C.Visible = _lanType == "L002" ? false : true;
+            pBox_E.Visible = _lanType == "L002";
+            pBox_C.Visible = _lanType != "L002";
         }
     }
 }
