@@ -16,14 +16,14 @@ namespace AppClient
         /// this form.
         /// </summary>
         DataTable dt = null;
-        Queue<DataFrame> _tempDic;
+        Queue<DataFrame> _frameQueue;
 
         /// <summary>
         /// The queue is owned by the caller. Next appends two frames and Previous appends none.
         /// </summary>
-        public Frm005(Queue<DataFrame> tempDic)
+        public Frm005(Queue<DataFrame> frameQueue)
         {
-            _tempDic = tempDic;
+            _frameQueue = frameQueue;
             InitializeComponent();
             // Only ValueButtons directly inside pnl_Main get the click handler. Buttons nested in
             // a child container would not.
@@ -96,7 +96,7 @@ namespace AppClient
             // The audio frame is enqueued before the input-config frame, so the device receives
             // them in that order.
             _dfFram = FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.Audio,Convert.ToUInt16("1A", 16));
-            this._tempDic.Enqueue(_dfFram);
+            this._frameQueue.Enqueue(_dfFram);
             dm.InputConfig.InputCfg.AUX =Convert.ToByte( AUX.Selected);
             dm.InputConfig.InputCfg.BT =Convert.ToByte( BT.Selected);
             dm.InputConfig.InputCfg.HiLevel = Convert.ToByte(HiLevel.Selected);
@@ -104,7 +104,7 @@ namespace AppClient
             dm.InputConfig.InputCfg.RCA = Convert.ToByte(RCA.Selected);
 
             _dfFram = FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.InputConfig, Convert.ToUInt16("1A", 16));
-            this._tempDic.Enqueue(_dfFram);
+            this._frameQueue.Enqueue(_dfFram);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

@@ -10,12 +10,12 @@ namespace AppClient
 {
     public partial class Frm006 : MyForm
     {
-        Queue<DataFrame> _tempDic = null;
+        Queue<DataFrame> _frameQueue = null;
 
-        public Frm006(Queue<DataFrame> tempDic)
+        public Frm006(Queue<DataFrame> frameQueue)
         {
             // The caller owns this queue; this form only adds to it.
-            _tempDic = tempDic;
+            _frameQueue = frameQueue;
             InitializeComponent();
         }
 
@@ -80,7 +80,7 @@ namespace AppClient
                 // carries the new state; the queue gains one frame per key.
                 mess.IOMixerList[mess.Audio.InputMode.Mode][key].Mixer.Mute = mc_Mixer.MixerList[key].Mixer.Mute;
                 df = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.IOMixerList[mess.Audio.InputMode.Mode][key], (ushort)0x1A);
-                _tempDic.Enqueue(df);
+                _frameQueue.Enqueue(df);
             }
             this.DialogResult = DialogResult.OK;
             this.Close();

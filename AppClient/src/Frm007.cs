@@ -9,7 +9,7 @@ namespace AppClient
 {
     public partial class Frm007 : AppControl.MyForm
     {
-        Queue<DataFrame> _tempDic;
+        Queue<DataFrame> _frameQueue;
         DataTable dt = null;
         /// <summary>
         /// Speaker ids in the order their menu groups appear: Fullrange (7), Tweeter (4), Midrange
@@ -19,9 +19,9 @@ namespace AppClient
         List<string> hltpList = new List<string>();
         List<string> bwList = new List<string>();
         List<string> lwList = new List<string>();
-      public Frm007(Queue<DataFrame> tempDic)
+      public Frm007(Queue<DataFrame> frameQueue)
         {
-            _tempDic = tempDic;
+            _frameQueue = frameQueue;
             InitializeComponent();
             // Doubling single quotes keeps a quote in proid from ending the SQL literal. The sort
             // order sets the order of items within each speaker group.
@@ -263,7 +263,7 @@ namespace AppClient
                 DataRow[] selectRow = dt.Select("speakid=" + spkid + " and spksite=" + site 
                     + " and spkside=" + side);
                 // If a channel's position has no SpeakSet row, the form stays open and nothing is
-                // queued; the frames reach _tempDic only once every channel has its row.
+                // queued; the frames reach _frameQueue only once every channel has its row.
                 if (selectRow.Length == 0) return;
                 cm.HpfList[name].Hlpf.Fc = Convert.ToUInt32(selectRow[0]["hp"].ToString());
                 cm.LpfList[name].Hlpf.Fc = Convert.ToUInt32(selectRow[0]["lp"].ToString());
@@ -285,7 +285,7 @@ namespace AppClient
                 frames.Add(_df);
                 
             }
-            frames.ForEach(_tempDic.Enqueue);
+            frames.ForEach(_frameQueue.Enqueue);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

@@ -18,7 +18,7 @@ namespace AppClient
         /// Shared queue of frames waiting to go to the device. Other wizard steps may add to the
         /// same queue.
         /// </summary>
-        Queue<DataFrame> _tempDic;
+        Queue<DataFrame> _frameQueue;
 
         List<string> hltpList = new List<string>();
 
@@ -28,9 +28,9 @@ namespace AppClient
 
         DataTable dt = null;
 
-        public Frm008(Queue<DataFrame> tempDic)
+        public Frm008(Queue<DataFrame> frameQueue)
         {
-            this._tempDic = tempDic;
+            this._frameQueue = frameQueue;
             InitializeComponent();
 
             // The handler is attached before Load fills the lists, so items added and defaults set
@@ -169,10 +169,10 @@ namespace AppClient
             // Two Config frames are queued for each selection, high-pass first and then low-pass.
             // Changing the size again adds two more frames; the earlier frames stay in the queue.
             Send = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.HpfList[cob.Name], (ushort)SysCmd.Config);
-            _tempDic.Enqueue(Send);
+            _frameQueue.Enqueue(Send);
 
             Send = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.LpfList[cob.Name], (ushort)SysCmd.Config);
-            _tempDic.Enqueue(Send);
+            _frameQueue.Enqueue(Send);
         }
 
         private void btn_Next_Click(object sender, EventArgs e)

@@ -16,7 +16,7 @@ namespace AppClient
     /// </summary>
     public class Frm009 : MessForm
     {
-        Queue<DataFrame> _tempDic;
+        Queue<DataFrame> _frameQueue;
         /// <summary>
         /// index always stays within 0..pList.Count-1, because every handler that moves it checks
         /// the bounds first.
@@ -69,9 +69,9 @@ namespace AppClient
         private AppControl.MyBaseTextBox txt_point;
         private System.ComponentModel.IContainer components = null;
 
-        public Frm009(Queue<DataFrame> tempDic)
+        public Frm009(Queue<DataFrame> frameQueue)
         {
-            _tempDic = tempDic;
+            _frameQueue = frameQueue;
             InitializeComponent();
             foreach (Control c in pnl_Main.Controls)
             {
@@ -114,7 +114,7 @@ namespace AppClient
                 // The delay model is zeroed before the frame is built, so the frame carries the
                 // zero value. The 5 is the same frame argument used for live edits.
                 dataFrame = FrameBuild.BuildFrame(CSysMess.CurDevRow, devMess.DelayList[udT.Name], (UInt16)5);
-                _tempDic.Enqueue(dataFrame);
+                _frameQueue.Enqueue(dataFrame);
             }
             // This starts in inches to match btn_in, which the designer sets as Selected.
             SetStep("in");
@@ -188,7 +188,7 @@ namespace AppClient
             // Every value change queues a new frame, even when the value repeats. The queue keeps
             // them in edit order for the caller to send.
             dataFrame = FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.DelayList[ud.Name], 5);
-            _tempDic.Enqueue(dataFrame); 
+            _frameQueue.Enqueue(dataFrame); 
         }
 
         private void btn_Next_Click(object sender, EventArgs e)

@@ -598,19 +598,19 @@ namespace AppClient
                 case 0://获取所有通道信息
                     if (_isAddFrame)
                     {
-                        _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, 0, true);
+                        _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, 0, true);
                         Queue<DataFrame> tdt = AppCommon.GetMcuParam(CSysMess.CurDevRow, 27);
                         while (tdt.Count > 0)
                         {
-                            _tempDic.Enqueue(tdt.Dequeue());
+                            _frameQueue.Enqueue(tdt.Dequeue());
                         }
                         string txt = AppCommon.MixText("C0002");
-                        frm001.ShowBar(_tempDic.Count, txt);
-                        frm002.ShowBar(_tempDic.Count, txt);
+                        frm001.ShowBar(_frameQueue.Count, txt);
+                        frm002.ShowBar(_frameQueue.Count, txt);
                         _isAddFrame = false;
                         SetRecivEnable(false);
                     }
-                    if (_tempDic.Count == 0)
+                    if (_frameQueue.Count == 0)
                     {
                         SetRecivEnable(true);
                         InitilFrom();
@@ -624,13 +624,13 @@ namespace AppClient
                     }
                     else
                     {
-                        frm001.SetBarValue(-_tempDic.Count);
-                        frm002.SetBarValue(-_tempDic.Count);
-                        DataSend.DevFrameList[key].Enqueue(_tempDic.Dequeue());
+                        frm001.SetBarValue(-_frameQueue.Count);
+                        frm002.SetBarValue(-_frameQueue.Count);
+                        DataSend.DevFrameList[key].Enqueue(_frameQueue.Dequeue());
                     }
                     break;
                 case 2://调用预设
-                    if (_tempDic.Count == 0)
+                    if (_frameQueue.Count == 0)
                     {
                         mess.PresetIndex = 0;
                         mess.CurrentPreset = (uint)PresetLoadNo;
@@ -643,13 +643,13 @@ namespace AppClient
                     }
                     else
                     {
-                        frm001.SetBarValue(-_tempDic.Count);
-                        frm002.SetBarValue(-_tempDic.Count);
-                        DataSend.DevFrameList[key].Enqueue(_tempDic.Dequeue());
+                        frm001.SetBarValue(-_frameQueue.Count);
+                        frm002.SetBarValue(-_frameQueue.Count);
+                        DataSend.DevFrameList[key].Enqueue(_frameQueue.Dequeue());
                     }
                     break;
                 case 3:
-                    if (_tempDic.Count == 0)
+                    if (_frameQueue.Count == 0)
                     {
                         RefrshForm();
                         SetRecivEnable(true);
@@ -660,13 +660,13 @@ namespace AppClient
                     }
                     else
                     {
-                        frm001.SetBarValue(-_tempDic.Count);
-                        frm002.SetBarValue(-_tempDic.Count);
-                        DataSend.DevFrameList[key].Enqueue(_tempDic.Dequeue());
+                        frm001.SetBarValue(-_frameQueue.Count);
+                        frm002.SetBarValue(-_frameQueue.Count);
+                        DataSend.DevFrameList[key].Enqueue(_frameQueue.Dequeue());
                     }
                     break;
                 case 4:
-                    if (_tempDic.Count == 0)
+                    if (_frameQueue.Count == 0)
                     {
                         SetRecivEnable(true);
                         frm001.HideBar();
@@ -678,35 +678,35 @@ namespace AppClient
                     }
                     else
                     {
-                        frm001.SetBarValue(-_tempDic.Count);
-                        frm002.SetBarValue(-_tempDic.Count);
-                        DataSend.DevFrameList[key].Enqueue(_tempDic.Dequeue());
+                        frm001.SetBarValue(-_frameQueue.Count);
+                        frm002.SetBarValue(-_frameQueue.Count);
+                        DataSend.DevFrameList[key].Enqueue(_frameQueue.Dequeue());
                     }
                     break;
                 case 5://另存为
-                    if (_tempDic.Count == 0)
+                    if (_frameQueue.Count == 0)
                     {
                         if (_isAddFrame)
                         {
-                            _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, 0, false);
+                            _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, 0, false);
                             ProPresetSave pm = new ProPresetSave();
                             pm.PresetNo = mess.BootPreset;
                             pm.PresetName = Encoding.GetEncoding("utf-8").GetBytes(arr[mess.BootPreset-2]);
                             mess.ArchiveNames[mess.BootPreset] = arr[mess.BootPreset - 2];
                             DataFrame df1 = FrameBuild.BuildFrame(CSysMess.CurDevRow, pm, 0x09);
-                            _tempDic.Enqueue(df1);
+                            _frameQueue.Enqueue(df1);
                             ProPresetCopy copy = new ProPresetCopy();
                             copy.PresetNo = mess.BootPreset;
                             copy.SaveFlag = 2;
                             DataFrame df2 = FrameBuild.BuildFrame(CSysMess.CurDevRow, copy, 0x0F);
-                            _tempDic.Enqueue(df2);
+                            _frameQueue.Enqueue(df2);
                             string txt = AppCommon.MixText("C0003");
-                            frm001.ShowBar(_tempDic.Count, txt);
-                            frm002.ShowBar(_tempDic.Count, txt);
+                            frm001.ShowBar(_frameQueue.Count, txt);
+                            frm002.ShowBar(_frameQueue.Count, txt);
                             _isAddFrame = false;
                             copy.SaveFlag = 1;
                             FrameBuild.BuildFrame(CSysMess.CurDevRow, copy, 0x0F, false);
-                            DataSend.DevFrameList[key].Enqueue(_tempDic.Dequeue());
+                            DataSend.DevFrameList[key].Enqueue(_frameQueue.Dequeue());
                         }
                         else
                         {
@@ -724,13 +724,13 @@ namespace AppClient
                     }
                     else
                     {
-                        frm001.SetBarValue(-_tempDic.Count);
-                        frm002.SetBarValue(-_tempDic.Count);
-                        DataSend.DevFrameList[key].Enqueue(_tempDic.Dequeue());
+                        frm001.SetBarValue(-_frameQueue.Count);
+                        frm002.SetBarValue(-_frameQueue.Count);
+                        DataSend.DevFrameList[key].Enqueue(_frameQueue.Dequeue());
                     }
                     break;
                 case 6://复制其他输入的预设
-                    if (_tempDic.Count == 0)
+                    if (_frameQueue.Count == 0)
                     {
                         if (_getting)
                         {
@@ -739,7 +739,7 @@ namespace AppClient
                             PresetLoadNo++;
                             if (PresetLoadNo <= _maxpreset)
                             {
-                                _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
+                                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
                             }
                             else
                             {
@@ -766,20 +766,20 @@ namespace AppClient
                             {
                                 mess.OutModeList[n] = (ProOutMode)_tempOutputMdList[n].Clone();
                             }
-                            _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, 0, false);
+                            _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, 0, false);
                             ProPresetSave pm = new ProPresetSave();
                             pm.PresetNo = (uint)(_inMd.InputMode.Mode * 4 + 2 + i);
                             pm.PresetName = Encoding.GetEncoding("utf-8").GetBytes(arr[i]);
                             mess.ArchiveNames[pm.PresetNo] = arr[i];
                             mess.PresetFlag[pm.PresetNo] = 1;
-                            _tempDic.Enqueue(FrameBuild.BuildFrame(CSysMess.CurDevRow, pm, 0x09));
+                            _frameQueue.Enqueue(FrameBuild.BuildFrame(CSysMess.CurDevRow, pm, 0x09));
                         }
                         else if (_setting)
                         {
                             //全部写完：恢复原来的当前设置
                             _setting = false;
                             AppCommon.TbCurrPreset(mess, _fac.Presets[0]);
-                            _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, 0, false);
+                            _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, 0, false);
                         }
                         else if (!_getting)
                         {
@@ -797,10 +797,10 @@ namespace AppClient
                     _barCount--;
                     frm001.SetBarValue(-_barCount);
                     frm002.SetBarValue(-_barCount);
-                    DataSend.DevFrameList[key].Enqueue(_tempDic.Dequeue());
+                    DataSend.DevFrameList[key].Enqueue(_frameQueue.Dequeue());
                     break;
                 case 7://存储预设
-                    if (_tempDic.Count == 0)
+                    if (_frameQueue.Count == 0)
                     {
                         _fac.Presets[PresetLoadNo] = AppCommon.BuildArchive(CSysMess.CurDevRow);
                         _fac.PresetNames[PresetLoadNo] = mess.ArchiveNames[PresetLoadNo];
@@ -809,8 +809,8 @@ namespace AppClient
                         {
                             if (mess.PresetFlag[i] != 1) continue;
                             PresetLoadNo = i;
-                            _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
-                            DataSend.DevFrameList[key].Enqueue(_tempDic.Dequeue());
+                            _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
+                            DataSend.DevFrameList[key].Enqueue(_frameQueue.Dequeue());
                             iss = true;
                             break;
                         }
@@ -832,7 +832,7 @@ namespace AppClient
                         _barCount--;
                         frm001.SetBarValue(-_barCount);
                         frm002.SetBarValue(-_barCount);
-                        DataSend.DevFrameList[key].Enqueue(_tempDic.Dequeue());
+                        DataSend.DevFrameList[key].Enqueue(_frameQueue.Dequeue());
                     }
                     break;
                 default:
@@ -904,7 +904,7 @@ namespace AppClient
         
         ManualResetEvent manualReset = new ManualResetEvent(false);
         DevFactory _fac = new DevFactory();
-        Queue<DataFrame> _tempDic = new Queue<DataFrame>();
+        Queue<DataFrame> _frameQueue = new Queue<DataFrame>();
         int _currpreset = 2;
         int _maxpreset = 0;
 
@@ -914,31 +914,31 @@ namespace AppClient
         private void ShowGuide()
         {
             DevMess mess = CSysMess.CurDevRow["mess"] as DevMess;
-            _tempDic.Clear();
+            _frameQueue.Clear();
             while (true)
             {
                 Frm004 fStep3 = new Frm004();
                 fStep3.ShowDialog();
                 if (fStep3.DialogResult != DialogResult.OK)
                 {
-                    _tempDic.Clear();
+                    _frameQueue.Clear();
                     AppCommon.TbCurrPreset(mess, mess.Aarhive[0]);
                 }
                 else
                 {
                     mess.Aarhive[0] = AppCommon.BuildArchive(CSysMess.CurDevRow);
-                    _tempDic.Clear();
+                    _frameQueue.Clear();
                     while (true)
                     {
-                        Frm005 fStep4 = new Frm005(_tempDic);
+                        Frm005 fStep4 = new Frm005(_frameQueue);
                         fStep4.ShowDialog();
                         if (fStep4.DialogResult != DialogResult.OK) break;
                         while (true)
                         {
-                            Frm006 fStep5 = new Frm006(_tempDic);
+                            Frm006 fStep5 = new Frm006(_frameQueue);
                             fStep5.ShowDialog();
                             if (fStep5.DialogResult != DialogResult.OK) break;
-                            Frm007 fStep6 = new Frm007(_tempDic);
+                            Frm007 fStep6 = new Frm007(_frameQueue);
                             fStep6.ShowDialog();
                             if (fStep6.DialogResult != DialogResult.OK) continue;
                             SavePreset();
@@ -990,7 +990,7 @@ namespace AppClient
                     DataRow[] drs5 = defDt.Select(filter + " and parmname='Type'");
                     mess.PeqList[n][i].Peq.Type = Convert.ToByte(drs5[0]["defvalue"].ToString());
                     f = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.PeqList[n][i], 0x05);
-                    _tempDic.Enqueue(f);
+                    _frameQueue.Enqueue(f);
                 }
             }
             DataRow[] gains = defDt.Select("module='GAIN' and chntype='Out' and parmname='Gain'");
@@ -1006,7 +1006,7 @@ namespace AppClient
                 mess.GainList[n].Gain.Mute = Byte.Parse(mutes[0]["defvalue"].ToString());
                 mess.GainList[n].Gain.Phase = Byte.Parse(phases[0]["defvalue"].ToString());
                 f = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.GainList[n], 0x05);
-                _tempDic.Enqueue(f);
+                _frameQueue.Enqueue(f);
                 iii++;
             }
             iii = 0;
@@ -1018,7 +1018,7 @@ namespace AppClient
                 string n = cn;
                 mess.McuGainList[n].Gain.Value = float.Parse(ddMcuGain[iii], ic);
                 f = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.McuGainList[n], 0x1A);
-                _tempDic.Enqueue(f);
+                _frameQueue.Enqueue(f);
                 iii++;
             }
             string flt4 = "module='COMP' and chntype='Out'";
@@ -1036,7 +1036,7 @@ namespace AppClient
                 mess.CompList[n].RmsDrc.Release = (float)Convert.ToUInt32(drs25[0]["defvalue"].ToString());
                 mess.CompList[n].RmsDrc.Thrd = float.Parse(drs26[0]["defvalue"].ToString(), ic);
                 f = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.CompList[n], 0x05);
-                _tempDic.Enqueue(f);
+                _frameQueue.Enqueue(f);
             }
             DataRow[] delays = defDt.Select("module='DELAY' and chntype='Out' and parmname='Time'");
             foreach (string cn in mess.DelayList.Keys)
@@ -1044,11 +1044,11 @@ namespace AppClient
                 string n = cn;
                 mess.DelayList[n].Delay.Time = float.Parse(delays[0]["defvalue"].ToString(), ic);
                 f = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.DelayList[n], 0x05);
-                _tempDic.Enqueue(f);
+                _frameQueue.Enqueue(f);
             }
             mess.WorkMode.WorkMode.Mode = 1;
             f = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.WorkMode, 0x05);
-            _tempDic.Enqueue(f);
+            _frameQueue.Enqueue(f);
             mess.BootPreset = 2;
             for (uint i = 2; i < 6; i++)
             {
@@ -1060,21 +1060,21 @@ namespace AppClient
                 DevArchive archive = AppCommon.BuildArchive(CSysMess.CurDevRow);
                 mess.Aarhive[pm.PresetNo] = archive;
                 f = FrameBuild.BuildFrame(CSysMess.CurDevRow, pm, 0x09);
-                _tempDic.Enqueue(f);
+                _frameQueue.Enqueue(f);
             }
             PresetLoadNo = (int)mess.BootPreset;
             Queue<DataFrame> tt = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
             while (tt.Count > 0)
             {
-                _tempDic.Enqueue(tt.Dequeue());
+                _frameQueue.Enqueue(tt.Dequeue());
             }
             ProPresetLoad pm1 = new ProPresetLoad();
             pm1.LoadNo = (uint)PresetLoadNo;
             f = FrameBuild.BuildFrame(CSysMess.CurDevRow, pm1, 0x0A);
-            _tempDic.Enqueue(f);
+            _frameQueue.Enqueue(f);
             if (!mess.Online)
             {
-                _tempDic.Clear();
+                _frameQueue.Clear();
             }
             else
             {
@@ -1084,13 +1084,13 @@ namespace AppClient
                 Frm001 frm001 = pBox.Controls["Frm001"] as Frm001;
                 Frm002 frm002 = pBox.Controls["Frm002"] as Frm002;
                 string txt = AppCommon.MixText("C0005");
-                frm001.ShowBar(_tempDic.Count, txt);
-                frm002.ShowBar(_tempDic.Count, txt);
+                frm001.ShowBar(_frameQueue.Count, txt);
+                frm002.ShowBar(_frameQueue.Count, txt);
                 ProSetMute setMute = new ProSetMute();
                 setMute.MdIndex = 48;
                 setMute.Mute = 0;
                 f = FrameBuild.BuildFrame(CSysMess.CurDevRow, setMute, 0x16);
-                _tempDic.Enqueue(f);
+                _frameQueue.Enqueue(f);
                 setMute.Mute = 1;
                 FrameBuild.BuildFrame(CSysMess.CurDevRow, setMute, 0x16, false);
             }
@@ -1156,16 +1156,16 @@ namespace AppClient
                 AppCommon.TbCurrPreset(mess, _fac.Presets[0]);
                 if (mess.Online)
                 {
-                    _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, 0, false);
+                    _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, 0, false);
                     string txt = AppCommon.MixText("C0006");
-                    frm001.ShowBar(_tempDic.Count, txt);
-                    frm002.ShowBar(_tempDic.Count, txt);
+                    frm001.ShowBar(_frameQueue.Count, txt);
+                    frm002.ShowBar(_frameQueue.Count, txt);
                     _isAddFrame = false;
                     SetRecivEnable(false);
                     _readMark = 3;
                     _isRead = true;
                     SetRecivEnable(false);
-                    DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_tempDic.Dequeue());
+                    DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_frameQueue.Dequeue());
                 }
                 else
                 {
@@ -1232,24 +1232,24 @@ namespace AppClient
                 _readMark = 2;
                 _isAddFrame = false;
                 _isRead = true;
-                _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, true);
+                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, true);
                 ProPresetInfoGet info = new ProPresetInfoGet();
                 DataFrame f = FrameBuild.BuildFrame(CSysMess.CurDevRow, info, 0x08);
-                _tempDic.Enqueue(f);
+                _frameQueue.Enqueue(f);
                 Queue<DataFrame> tdt = AppCommon.GetMcuParam(CSysMess.CurDevRow, 27);
                 while (tdt.Count > 0)
                 {
-                    _tempDic.Enqueue(tdt.Dequeue());
+                    _frameQueue.Enqueue(tdt.Dequeue());
                 }
                 ProPresetLoad load = new ProPresetLoad();
                 load.LoadNo = (uint)PresetLoadNo;
                 f = FrameBuild.BuildFrame(CSysMess.CurDevRow, load, 0x0a);
-                _tempDic.Enqueue(f);
+                _frameQueue.Enqueue(f);
                 Frm001 frm001 = pBox.Controls["Frm001"] as Frm001;
                 Frm002 frm002 = pBox.Controls["Frm002"] as Frm002;
                 string txt = AppCommon.MixText("C0007");
-                frm001.ShowBar(_tempDic.Count + 10, txt);
-                frm002.ShowBar(_tempDic.Count + 10, txt);
+                frm001.ShowBar(_frameQueue.Count + 10, txt);
+                frm002.ShowBar(_frameQueue.Count + 10, txt);
                 frm001.SetBarValue(10);
                 frm002.SetBarValue(10);
                 SetRecivEnable(false);
@@ -1380,19 +1380,19 @@ namespace AppClient
 
         private void CallPreset(int index)
         {
-            _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)index, false);
+            _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)index, false);
             ProPresetLoad pm = new ProPresetLoad();
             pm.LoadNo = (uint)index;
             DataFrame f = FrameBuild.BuildFrame(CSysMess.CurDevRow, pm, 0x0A);
-            _tempDic.Enqueue(f);
+            _frameQueue.Enqueue(f);
             Frm001 frm001 = pBox.Controls["Frm001"] as Frm001;
             Frm002 frm002 = pBox.Controls["Frm002"] as Frm002;
             string txt = AppCommon.MixText("C0008");
-            frm001.ShowBar(_tempDic.Count, txt);
-            frm002.ShowBar(_tempDic.Count, txt);
+            frm001.ShowBar(_frameQueue.Count, txt);
+            frm002.ShowBar(_frameQueue.Count, txt);
             _isAddFrame = false;
             SetRecivEnable(false);
-            DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_tempDic.Dequeue());
+            DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_frameQueue.Dequeue());
         }
 
         #endregion
@@ -1467,7 +1467,7 @@ namespace AppClient
                 PresetLoadNo = (int)mess.BootPreset;
                 DevArchive archive = AppCommon.BuildArchive(CSysMess.CurDevRow);
                 mess.Aarhive[0] = archive;
-                _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, index, false);
+                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, index, false);
                 SetRecivEnable(false);
                 _isRead = true;
                 _readMark = 5;
@@ -1475,9 +1475,9 @@ namespace AppClient
                 Frm001 frm001 = pBox.Controls["Frm001"] as Frm001;
                 Frm002 frm002 = pBox.Controls["Frm002"] as Frm002;
                 string txt = AppCommon.MixText("C0009");
-                frm001.ShowBar(_tempDic.Count, txt);
-                frm002.ShowBar(_tempDic.Count, txt);
-                DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_tempDic.Dequeue());
+                frm001.ShowBar(_frameQueue.Count, txt);
+                frm002.ShowBar(_frameQueue.Count, txt);
+                DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_frameQueue.Dequeue());
             }
             else
             {
@@ -1536,8 +1536,8 @@ namespace AppClient
                 _readMark = 6;
                 _isAddFrame = true;
                 mess.PresetIndex = (byte)PresetLoadNo;
-                _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
-                _barCount = _tempDic.Count * 9 + 4;
+                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
+                _barCount = _frameQueue.Count * 9 + 4;
                 _getting = true;
                 SetRecivEnable(false);
                 Frm001 frm001 = pBox.Controls["Frm001"] as Frm001;
@@ -1545,7 +1545,7 @@ namespace AppClient
                 string txt = AppCommon.MixText("C0010");
                 frm001.ShowBar(_barCount, txt);
                 frm002.ShowBar(_barCount, txt);
-                DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_tempDic.Dequeue());
+                DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_frameQueue.Dequeue());
             }
             else
             {
@@ -1602,8 +1602,8 @@ namespace AppClient
                 }
                 if (count > 0)
                 {
-                    _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
-                    _barCount = _tempDic.Count * count;
+                    _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
+                    _barCount = _frameQueue.Count * count;
                     Frm001 frm001 = pBox.Controls["Frm001"] as Frm001;
                     Frm002 frm002 = pBox.Controls["Frm002"] as Frm002;
                     string txt = AppCommon.MixText("C0011");
@@ -1617,11 +1617,11 @@ namespace AppClient
                     if (mess.PresetFlag[i] == 1)
                     {
                         PresetLoadNo = i;
-                        _tempDic = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
+                        _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
                         SetRecivEnable(false);
                         _readMark = 7;
                         _isRead = true;
-                        DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_tempDic.Dequeue());
+                        DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_frameQueue.Dequeue());
                         break;
                     }
                 }
@@ -1669,7 +1669,7 @@ namespace AppClient
                         new Frm016() { ShowTip = false, MessText = AppCommon.GetText("C0021") }.ShowDialog();
                         return;
                     }
-                    _tempDic.Clear();
+                    _frameQueue.Clear();
                     PresetLoadNo = 2;
                     if (mess.Online)
                     {
@@ -1678,7 +1678,7 @@ namespace AppClient
                         setMute.MdIndex = 48;
                         setMute.Mute = 1;
                         f = FrameBuild.BuildFrame(CSysMess.CurDevRow, setMute, 0x16);
-                        _tempDic.Enqueue(f);
+                        _frameQueue.Enqueue(f);
                         Queue<DataFrame> tq = new Queue<DataFrame>();
                           for (int i = PresetLoadNo; i < _fac.Presets.Length; i++)
                             {
@@ -1689,7 +1689,7 @@ namespace AppClient
                                 tq = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, 0, false);
                                 while (tq.Count > 0)
                                 {
-                                    _tempDic.Enqueue(tq.Dequeue());
+                                    _frameQueue.Enqueue(tq.Dequeue());
                                 }
                                 ProPresetSave pm = new ProPresetSave();
                                 pm.PresetNo = (uint)PresetLoadNo;
@@ -1699,39 +1699,39 @@ namespace AppClient
                                 char[] arr = name.ToCharArray();
                                 pm.PresetName = Encoding.GetEncoding("utf-8").GetBytes(name);
                                 f = FrameBuild.BuildFrame(CSysMess.CurDevRow, pm, 0x09);
-                                _tempDic.Enqueue(f);
+                                _frameQueue.Enqueue(f);
                             }
                         AppCommon.TbCurrMcuPreset(mess, _fac.McuPreset);
                         tq = AppCommon.GetMcuParam(CSysMess.CurDevRow, 26);
                         while (tq.Count > 0)
                         {
-                            _tempDic.Enqueue(tq.Dequeue());
+                            _frameQueue.Enqueue(tq.Dequeue());
                         }
                         PresetLoadNo = (int)_fac.BootPreset;
                         mess.BootPreset = _fac.BootPreset;
                         tq = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
                         while (tq.Count > 0)
                         {
-                            _tempDic.Enqueue(tq.Dequeue());
+                            _frameQueue.Enqueue(tq.Dequeue());
                         }
                         ProPresetLoad pm1 = new ProPresetLoad();
                         pm1.LoadNo = (uint)PresetLoadNo;
                         if (pm1.LoadNo == 0) pm1.LoadNo = 2;
                         f = FrameBuild.BuildFrame(CSysMess.CurDevRow, pm1, 0x0A);
-                        _tempDic.Enqueue(f);
+                        _frameQueue.Enqueue(f);
                         setMute.Mute = 0;
                         f = FrameBuild.BuildFrame(CSysMess.CurDevRow, setMute, 0x16);
-                        _tempDic.Enqueue(f);
+                        _frameQueue.Enqueue(f);
                         SetRecivEnable(false);
                         Frm001 frm001 = pBox.Controls["Frm001"] as Frm001;
                         Frm002 frm002 = pBox.Controls["Frm002"] as Frm002;
                         string txt = AppCommon.MixText("C0012");
-                        frm001.ShowBar(_tempDic.Count, txt);
-                        frm002.ShowBar(_tempDic.Count, txt);
+                        frm001.ShowBar(_frameQueue.Count, txt);
+                        frm002.ShowBar(_frameQueue.Count, txt);
                         _readMark = 4;
                         _isAddFrame = false;
                         _isRead = true;
-                        DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_tempDic.Dequeue());
+                        DataSend.DevFrameList[CSysMess.CurDevRow["guid"].ToString()].Enqueue(_frameQueue.Dequeue());
                     }
                     else
                     {
