@@ -64,7 +64,7 @@ namespace Tests
         public void TextsFollowTheLanguageAndAMissingKeyStaysAsItIs()
         {
             Assert.Equal(new[] { "FL Tweeter", "FC Midrange", "R Subwoofer", "Not Assigned" }, new[] {
-                AppCommon.SetOutName(0, 1, 4), AppCommon.SetOutName(2, 3, 2), AppCommon.SetOutName(3, 2, 8), AppCommon.SetOutName(0, 0, 0) });
+                AppCommon.GetOutName(0, 1, 4), AppCommon.GetOutName(2, 3, 2), AppCommon.GetOutName(3, 2, 8), AppCommon.GetOutName(0, 0, 0) });
             CSysMess.CurDevRow = _dev;
             Assert.Equal("DSP T8-010B connected", AppCommon.MixText("C0015"));
             Assert.Equal("NoSuchCode", "NoSuchCode".GetText());

@@ -6,11 +6,6 @@ using System.Linq;
 using System.Windows.Forms;
 using DevOperate;
 
-namespace AppCommon
-{
-    //Frm018 引用此命名空间；公共方法在 AppClient.AppCommon 类中
-}
-
 namespace AppClient
 {
     /// <summary>
@@ -150,7 +145,7 @@ namespace AppClient
         /// <summary>
         /// 通道位置的显示名，键同 Frm002 的喇叭控件名：Site 0前 1后 2中 3超低，Side 1左 2右 3中，如 "FL_Tweeter"、"L_Subwoofer"
         /// </summary>
-        public static string SetOutName(byte site, byte side, byte speaker)
+        public static string GetOutName(byte site, byte side, byte speaker)
         {
             string key = "Not_Assigned";
             if (Speakers.ContainsKey(speaker) && side < Sides.Length)
@@ -177,7 +172,7 @@ namespace AppClient
                     dr["Site"] = cm.Site;
                     dr["Side"] = cm.Side;
                     dr["Spk"] = cm.Speaker;
-                    dr["text"] = SetOutName(cm.Site, cm.Side, cm.Speaker);
+                    dr["text"] = GetOutName(cm.Site, cm.Side, cm.Speaker);
                 }
             }
         }

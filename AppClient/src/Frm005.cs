@@ -50,7 +50,7 @@ namespace AppClient
             dt = CSysMess.DB.ExecSql("select * from InSet where proid='" + Convert.ToString(CSysMess.CurDevRow["proid"]).Replace("'", "''") + "'");
             this.Text = this.lbl_Titel.Text;
             UInt32 id = Convert.ToUInt32(CSysMess.CurDevRow["proid"].ToString());
-            // On these product ids only HiLevel, RCA's label and BT stay usable. Their stored
+            // On these product ids only HiLevel and BT (and their labels) stay usable. Their stored
             // Selected flags are left as they are.
             if (id == 0xff03010b || id == 0xff03010c)
             {
@@ -86,7 +86,7 @@ namespace AppClient
 
         private void btn_Next_Click(object sender, EventArgs e)
         {
-            DataFrame _dfFram = null;
+            DataFrame frame = null;
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
             // If neither master is selected, this falls through to Mode 1, the same as RCA.
             if (this.HiLevel.Selected)
@@ -95,16 +95,16 @@ namespace AppClient
                 dm.Audio.InputMode.Mode = 1;
             // The audio frame is enqueued before the input-config frame, so the device receives
             // them in that order.
-            _dfFram = FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.Audio,Convert.ToUInt16("1A", 16));
-            this._frameQueue.Enqueue(_dfFram);
+            frame = FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.Audio,Convert.ToUInt16("1A", 16));
+            this._frameQueue.Enqueue(frame);
             dm.InputConfig.InputCfg.AUX =Convert.ToByte( AUX.Selected);
             dm.InputConfig.InputCfg.BT =Convert.ToByte( BT.Selected);
             dm.InputConfig.InputCfg.HiLevel = Convert.ToByte(HiLevel.Selected);
             dm.InputConfig.InputCfg.Optical = Convert.ToByte(Optical.Selected);
             dm.InputConfig.InputCfg.RCA = Convert.ToByte(RCA.Selected);
 
-            _dfFram = FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.InputConfig, Convert.ToUInt16("1A", 16));
-            this._frameQueue.Enqueue(_dfFram);
+            frame = FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.InputConfig, Convert.ToUInt16("1A", 16));
+            this._frameQueue.Enqueue(frame);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

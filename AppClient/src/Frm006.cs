@@ -24,9 +24,8 @@ namespace AppClient
             AppCommon.InitilSystemSet(this);
             DevMess mess = (CSysMess.CurDevRow["mess"] as DevMess);
             Dictionary<string, ProIOMixer> mixerList = new Dictionary<string, ProIOMixer>();
-            foreach (string s in mess.IOMixerList[mess.Audio.InputMode.Mode].Keys)
+            foreach (string key in mess.IOMixerList[mess.Audio.InputMode.Mode].Keys)
             {
-                string key = s;
                 // Clones keep matrix edits off the saved routing, so Previous leaves it as it was;
                 // only Next copies the mutes back.
                 ProIOMixer pm = (ProIOMixer)mess.IOMixerList[mess.Audio.InputMode.Mode][key].Clone();
@@ -38,9 +37,8 @@ namespace AppClient
                 // The mix column holds a comma-separated list of mixer keys: listed keys are
                 // unmuted, all others muted. With no saved row the cloned mutes stay.
                 List<string> keyList = dt.Rows[0]["mix"].ToString().Split(',').ToList();
-                foreach (string s in mixerList.Keys)
+                foreach (string key in mixerList.Keys)
                 {
-                    string key = s;
                     if (keyList.Contains(key))
                     {
                         if (mixerList[key].Mixer.Mute != 0)
@@ -79,7 +77,7 @@ namespace AppClient
                 // The mute is copied before the frame is built from the live mixer, so each frame
                 // carries the new state; the queue gains one frame per key.
                 mess.IOMixerList[mess.Audio.InputMode.Mode][key].Mixer.Mute = mc_Mixer.MixerList[key].Mixer.Mute;
-                df = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.IOMixerList[mess.Audio.InputMode.Mode][key], (ushort)0x1A);
+                df = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.IOMixerList[mess.Audio.InputMode.Mode][key], (ushort)AppEnum.ObjType.Main);
                 _frameQueue.Enqueue(df);
             }
             this.DialogResult = DialogResult.OK;

@@ -18,11 +18,11 @@ namespace AppClient
         private void Frm013_Load(object sender, EventArgs e)
         {
             AppCommon.InitilSystemSet(this);
-            var ucm = CSysMess.CurDevRow["mess"] as DevMess;
+            var mess = CSysMess.CurDevRow["mess"] as DevMess;
             if (CSysMess.SystemSet.SysLang == "L001") cob_Delay.Items[0].Text = "无延时";
             // The list index equals the delay in seconds: item 0 is no delay and item 10 is ten
             // seconds.
-            cob_Delay.SelectedIndex = (int)ucm.RemDelayList["REM"].RemDelay.Time;
+            cob_Delay.SelectedIndex = mess.RemDelayList["REM"].RemDelay.Time;
             this.Text = this.myLable1.Text;
         }
 
@@ -30,10 +30,10 @@ namespace AppClient
         {
             // Empty text means nothing is selected, so nothing is stored or sent.
             if (this.cob_Delay.Text == "") return;
-            var ucm = CSysMess.CurDevRow["mess"] as DevMess;
+            var mess = CSysMess.CurDevRow["mess"] as DevMess;
             // Item order defines the stored value, so picking "3s" stores 3.
-            ucm.RemDelayList["REM"].RemDelay.Time = (byte)this.cob_Delay.SelectedIndex;
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, ucm.RemDelayList["REM"], (ushort)26, false);
+            mess.RemDelayList["REM"].RemDelay.Time = (byte)this.cob_Delay.SelectedIndex;
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.RemDelayList["REM"], (ushort)AppEnum.ObjType.Main, false);
             this.DialogResult = DialogResult.OK;
             this.Close();
         }

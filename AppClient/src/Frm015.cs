@@ -14,11 +14,11 @@ namespace AppClient
         {
             InitializeComponent();
         }
-        private String t;
+        private String _messText;
         public string MessText
         {
-            get { return t; }
-            set { t = value; }
+            get { return _messText; }
+            set { _messText = value; }
         }
 
         private void btn_Yes_Click(object sender, EventArgs e)

@@ -4,7 +4,6 @@ using System.Windows.Forms;
 using DevOperate;
 using System.Data;
 using System.Linq;
-using AppCommon;
 using System.Runtime.InteropServices;
 using System.Timers;
 using AppControl;
@@ -70,9 +69,7 @@ namespace AppClient
             // the list of slope entries. Both fields must be present.
             string allstr = drs[0]["fixedval"].ToString();   //High：Bessel,Gaussian,Butterworth,Chebyshev,LinkwizRiley|20,30,40,50||Low：BesselLow,GausLow,ButterLow,ChebyshevLow,LinkwizRileyLow|20,30,40,50$
             string[] hl_arr = allstr.Split('|');
-            string[] tempstr;
-            tempstr = hl_arr[0].Split(',');
-            hltpList = tempstr.ToList();                        //是高通滤波器的类型列表
+            hltpList = hl_arr[0].Split(',').ToList();                        //是高通滤波器的类型列表
             this.EqhltpList = hl_arr[1].Split(',').ToList();
             RefreshEq();
         }

@@ -105,7 +105,7 @@ namespace AppClient
                     dr["Site"] = mess.ChModeList[chn].ChMode.Site;
                     dr["Side"] = mess.ChModeList[chn].ChMode.Side;
                     dr["Spk"] = mess.ChModeList[chn].ChMode.Speaker;
-                    dr["text"] = AppCommon.SetOutName(mess.ChModeList[chn].ChMode.Site, mess.ChModeList[chn].ChMode.Side, mess.ChModeList[chn].ChMode.Speaker);
+                    dr["text"] = AppCommon.GetOutName(mess.ChModeList[chn].ChMode.Site, mess.ChModeList[chn].ChMode.Side, mess.ChModeList[chn].ChMode.Speaker);
                     AppCommon.InSetDt.Rows.Add(dr);
 
                 }
@@ -116,7 +116,7 @@ namespace AppClient
                     dr["Site"] = mess.ChModeList[chn].ChMode.Site;
                     dr["Side"] = mess.ChModeList[chn].ChMode.Side;
                     dr["Spk"] = mess.ChModeList[chn].ChMode.Speaker;
-                    dr["text"] = AppCommon.SetOutName(mess.ChModeList[chn].ChMode.Site, mess.ChModeList[chn].ChMode.Side, mess.ChModeList[chn].ChMode.Speaker);
+                    dr["text"] = AppCommon.GetOutName(mess.ChModeList[chn].ChMode.Site, mess.ChModeList[chn].ChMode.Side, mess.ChModeList[chn].ChMode.Speaker);
                     AppCommon.OutSetDt.Rows.Add(dr);
                 }
             }
@@ -156,7 +156,7 @@ namespace AppClient
                     }
                     else
                     {
-                        _num = 0;
+                        _broadcastTicks = 0;
                         _isdispoe = false;
                     }
                     Frm001 frm001 = pBox.Controls["Frm001"] as Frm001;
@@ -179,7 +179,7 @@ namespace AppClient
                 mess.PresetFlag[n] = 1;
                 DevArchive archive = AppCommon.BuildArchive(CSysMess.CurDevRow);
                 mess.Aarhive[n] = archive;
-                mess.ArchiveNames[n] = arr[i-2];
+                mess.ArchiveNames[n] = _presetLetters[i-2];
             }
         }
 
@@ -226,7 +226,7 @@ namespace AppClient
                 DevArchive archive1 = AppCommon.BuildArchive(dr);
                 mess.Aarhive[i] = archive1;
                 mess.PresetFlag[i] = 1;
-                mess.ArchiveNames[i] = arr[i - 2];
+                mess.ArchiveNames[i] = _presetLetters[i - 2];
             }
             InitiOutTable();
             InitiDefaultPreset();
@@ -284,11 +284,11 @@ namespace AppClient
         {
             this.Close();
         }
-        int frm = 1;
+        int _page = 1;
         private void btn_Xover_Click(object sender, EventArgs e)
         {
-            if (frm == 1) return;
-            frm = 1;
+            if (_page == 1) return;
+            _page = 1;
             btn_Delay.NormalImage = ImageHelper.GetImage("ImageRes." + CSysMess.SystemSet.SysLang + ".Pages.Delay.png");
             btn_Xover.NormalImage = ImageHelper.GetImage("ImageRes." + CSysMess.SystemSet.SysLang + ".Pages.Xover-checked.png");
             pBox.Image = xover;
@@ -298,8 +298,8 @@ namespace AppClient
 
         private void btn_Delay_Click(object sender, EventArgs e)
         {
-            if (frm == 2) return;
-            frm = 2;
+            if (_page == 2) return;
+            _page = 2;
             btn_Delay.NormalImage = ImageHelper.GetImage("ImageRes." + CSysMess.SystemSet.SysLang + ".Pages.Delay-checked.png");
             btn_Xover.NormalImage = ImageHelper.GetImage("ImageRes." + CSysMess.SystemSet.SysLang + ".Pages.Xover.png");
             pBox.Image = delay;
@@ -417,20 +417,20 @@ namespace AppClient
             if (mess.Online)
             {
                 tm_Broadcast.Enabled = false;
-                _num = 0;
+                _broadcastTicks = 0;
             }
             else
             {
                 Frm001 f1 = pBox.Controls["Frm001"] as Frm001;
                 Frm002 f2 = pBox.Controls["Frm002"] as Frm002;
-                _num = _num + 1;
-                string txt = AppCommon.GetText("C0004") + "   " + _num;
+                _broadcastTicks = _broadcastTicks + 1;
+                string txt = AppCommon.GetText("C0004") + "   " + _broadcastTicks;
                 f1.ShowBarBaseText(txt);
                 f2.ShowBarBaseText(txt);
-                if (_num >= 10 && !mess.Online)
+                if (_broadcastTicks >= 10 && !mess.Online)
                 {
                     _stop = true;
-                    _num = 0;
+                    _broadcastTicks = 0;
                     if (bworker.IsBusy) 
                     {
                         bworker.CancelAsync();
@@ -489,24 +489,19 @@ namespace AppClient
                 switch (scrName)
                 {
                     case "HiLevel":
-                        ButtonItem lhl = this.btn_Input.Items[i];
-                        lhl.Enable = (mess.InputConfig.InputCfg.HiLevel == 1);
+                        this.btn_Input.Items[i].Enable = (mess.InputConfig.InputCfg.HiLevel == 1);
                         break;
                     case "Optical":
-                        ButtonItem lhq = this.btn_Input.Items[i];
-                        lhq.Enable = (mess.InputConfig.InputCfg.Optical == 1);
+                        this.btn_Input.Items[i].Enable = (mess.InputConfig.InputCfg.Optical == 1);
                         break;
                     case "RCA":
-                        ButtonItem lwr = this.btn_Input.Items[i];
-                        lwr.Enable = (mess.InputConfig.InputCfg.RCA == 1);
+                        this.btn_Input.Items[i].Enable = (mess.InputConfig.InputCfg.RCA == 1);
                         break;
                     case "AUX":
-                        ButtonItem lda = this.btn_Input.Items[i];
-                        lda.Enable = (mess.InputConfig.InputCfg.AUX == 1);
+                        this.btn_Input.Items[i].Enable = (mess.InputConfig.InputCfg.AUX == 1);
                         break;
                     case "BT":
-                        ButtonItem lir = this.btn_Input.Items[i];
-                        lir.Enable = (mess.InputConfig.InputCfg.BT == 1);
+                        this.btn_Input.Items[i].Enable = (mess.InputConfig.InputCfg.BT == 1);
                         break;
                     default:
                         break;
@@ -553,7 +548,7 @@ namespace AppClient
                     _isAddFrame = true;
                     _readMark = 0;
                     ProPresetInfoGet pg = new ProPresetInfoGet();
-                    FrameBuild.BuildFrame(CSysMess.CurDevRow,pg,0x0008, false);
+                    FrameBuild.BuildFrame(CSysMess.CurDevRow,pg,FrameBuild.PresetInfo, false);
                 })
                 );
         }
@@ -580,7 +575,7 @@ namespace AppClient
 
         int _readMark = 0;
         bool _isAddFrame = false;
-        int _num = 0;
+        int _broadcastTicks = 0;
         bool _stop = false;
 
         /// <summary>
@@ -598,8 +593,8 @@ namespace AppClient
                 case 0://获取所有通道信息
                     if (_isAddFrame)
                     {
-                        _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, 0, true);
-                        Queue<DataFrame> tdt = AppCommon.GetMcuParam(CSysMess.CurDevRow, 27);
+                        _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, FrameBuild.ReadDsp, 0, true);
+                        Queue<DataFrame> tdt = AppCommon.GetMcuParam(CSysMess.CurDevRow, FrameBuild.ReadMcu);
                         while (tdt.Count > 0)
                         {
                             _frameQueue.Enqueue(tdt.Dequeue());
@@ -688,11 +683,11 @@ namespace AppClient
                     {
                         if (_isAddFrame)
                         {
-                            _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, 0, false);
+                            _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, (int)AppEnum.ObjType.Gain, 0, false);
                             ProPresetSave pm = new ProPresetSave();
                             pm.PresetNo = mess.BootPreset;
-                            pm.PresetName = Encoding.GetEncoding("utf-8").GetBytes(arr[mess.BootPreset-2]);
-                            mess.ArchiveNames[mess.BootPreset] = arr[mess.BootPreset - 2];
+                            pm.PresetName = Encoding.GetEncoding("utf-8").GetBytes(_presetLetters[mess.BootPreset-2]);
+                            mess.ArchiveNames[mess.BootPreset] = _presetLetters[mess.BootPreset - 2];
                             DataFrame df1 = FrameBuild.BuildFrame(CSysMess.CurDevRow, pm, 0x09);
                             _frameQueue.Enqueue(df1);
                             ProPresetCopy copy = new ProPresetCopy();
@@ -739,7 +734,7 @@ namespace AppClient
                             PresetLoadNo++;
                             if (PresetLoadNo <= _maxpreset)
                             {
-                                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
+                                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, FrameBuild.ReadDsp, (byte)PresetLoadNo, false);
                             }
                             else
                             {
@@ -766,11 +761,11 @@ namespace AppClient
                             {
                                 mess.OutModeList[n] = (ProOutMode)_tempOutputMdList[n].Clone();
                             }
-                            _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, 0, false);
+                            _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, (int)AppEnum.ObjType.Gain, 0, false);
                             ProPresetSave pm = new ProPresetSave();
                             pm.PresetNo = (uint)(_inMd.InputMode.Mode * 4 + 2 + i);
-                            pm.PresetName = Encoding.GetEncoding("utf-8").GetBytes(arr[i]);
-                            mess.ArchiveNames[pm.PresetNo] = arr[i];
+                            pm.PresetName = Encoding.GetEncoding("utf-8").GetBytes(_presetLetters[i]);
+                            mess.ArchiveNames[pm.PresetNo] = _presetLetters[i];
                             mess.PresetFlag[pm.PresetNo] = 1;
                             _frameQueue.Enqueue(FrameBuild.BuildFrame(CSysMess.CurDevRow, pm, 0x09));
                         }
@@ -779,7 +774,7 @@ namespace AppClient
                             //全部写完：恢复原来的当前设置
                             _setting = false;
                             AppCommon.TbCurrPreset(mess, _fac.Presets[0]);
-                            _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, 0, false);
+                            _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, (int)AppEnum.ObjType.Gain, 0, false);
                         }
                         else if (!_getting)
                         {
@@ -804,17 +799,17 @@ namespace AppClient
                     {
                         _fac.Presets[PresetLoadNo] = AppCommon.BuildArchive(CSysMess.CurDevRow);
                         _fac.PresetNames[PresetLoadNo] = mess.ArchiveNames[PresetLoadNo];
-                        bool iss = false;
+                        bool found = false;
                         for (int i = PresetLoadNo + 1; i < _fac.Presets.Length; i++)
                         {
                             if (mess.PresetFlag[i] != 1) continue;
                             PresetLoadNo = i;
-                            _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
+                            _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, FrameBuild.ReadDsp, (byte)PresetLoadNo, false);
                             DataSend.DevFrameList[key].Enqueue(_frameQueue.Dequeue());
-                            iss = true;
+                            found = true;
                             break;
                         }
-                        if (!iss)
+                        if (!found)
                         {
                             mess.PresetIndex = 0;
                             _readMark = 0;
@@ -842,10 +837,9 @@ namespace AppClient
 
         private void Broadcast_Event(string key)
         {
-            MethodInvoker m = null;
             try
             {
-                if (m == null) m = delegate
+                MethodInvoker m = delegate
                 {
                     SetState(key);
                     if (_stop) return;
@@ -853,7 +847,7 @@ namespace AppClient
                     if (mess.Online)
                     {
                         _stop = true;
-                        _num = 0;
+                        _broadcastTicks = 0;
                         tm_Broadcast.Stop();
                         tm_Broadcast.Enabled = false;
                         if (bworker.IsBusy) bworker.CancelAsync();
@@ -887,7 +881,7 @@ namespace AppClient
             {
                 string key = CSysMess.ProjectDt.Rows[0]["guid"].ToString();
                 DevMess mess = CSysMess.CurDevRow["mess"] as DevMess;
-                if ((_num + 1) % 2 != 0) return;
+                if ((_broadcastTicks + 1) % 2 != 0) return;
                 if (mess.Online) return;
                 if (UsbDataSend.UsbPort == null || UsbDataSend.UsbPort.SpecifiedDevice == null)
                 {
@@ -974,9 +968,8 @@ namespace AppClient
             string defFc1 = drs1[0]["defvalue"].ToString();
             string[] fcs1 = defFc1.Split(',');
             var ic = CultureInfo.InvariantCulture;
-            foreach (string chn in mess.PeqList.Keys)
+            foreach (string n in mess.PeqList.Keys)
             {
-                string n = chn;
                 if (!n.Contains("Out")) continue;
                 for (int i = 0; i < mess.PeqList[n].Length; i++)
                 {
@@ -989,7 +982,7 @@ namespace AppClient
                     mess.PeqList[n][i].Peq.Q = float.Parse(drs4[0]["defvalue"].ToString(), ic);
                     DataRow[] drs5 = defDt.Select(filter + " and parmname='Type'");
                     mess.PeqList[n][i].Peq.Type = Convert.ToByte(drs5[0]["defvalue"].ToString());
-                    f = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.PeqList[n][i], 0x05);
+                    f = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.PeqList[n][i], (ushort)AppEnum.ObjType.Gain);
                     _frameQueue.Enqueue(f);
                 }
             }
@@ -998,28 +991,26 @@ namespace AppClient
             DataRow[] phases = defDt.Select("module='GAIN' and chntype='Out' and parmname='Phase'");
             string defGain = gains[0]["defvalue"].ToString();
             string[] mGain = defGain.Split(',');
-            int iii = 0;
-            foreach (string cn in mess.GainList.Keys)
+            int index = 0;
+            foreach (string n in mess.GainList.Keys)
             {
-                string n = cn;
-                mess.GainList[n].Gain.Value = float.Parse(mGain[iii], ic);
+                mess.GainList[n].Gain.Value = float.Parse(mGain[index], ic);
                 mess.GainList[n].Gain.Mute = Byte.Parse(mutes[0]["defvalue"].ToString());
                 mess.GainList[n].Gain.Phase = Byte.Parse(phases[0]["defvalue"].ToString());
-                f = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.GainList[n], 0x05);
+                f = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.GainList[n], (ushort)AppEnum.ObjType.Gain);
                 _frameQueue.Enqueue(f);
-                iii++;
+                index++;
             }
-            iii = 0;
+            index = 0;
             DataRow[] mcuGains = defDt.Select("module='MCUGAIN' and chntype='Out' and parmname='Gain'");
             string dMcuGain = mcuGains[0]["defvalue"].ToString();
             string[] ddMcuGain = dMcuGain.Split(',');
-            foreach (string cn in mess.McuGainList.Keys) 
+            foreach (string n in mess.McuGainList.Keys) 
             {
-                string n = cn;
-                mess.McuGainList[n].Gain.Value = float.Parse(ddMcuGain[iii], ic);
-                f = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.McuGainList[n], 0x1A);
+                mess.McuGainList[n].Gain.Value = float.Parse(ddMcuGain[index], ic);
+                f = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.McuGainList[n], (ushort)AppEnum.ObjType.Main);
                 _frameQueue.Enqueue(f);
-                iii++;
+                index++;
             }
             string flt4 = "module='COMP' and chntype='Out'";
             DataRow[] drs22 = defDt.Select(flt4 + " and parmname='Attack'");
@@ -1027,35 +1018,33 @@ namespace AppClient
             DataRow[] drs24 = defDt.Select(flt4 + " and parmname='Ratio'");
             DataRow[] drs25 = defDt.Select(flt4 + " and parmname='Release'");
             DataRow[] drs26 = defDt.Select(flt4 + " and parmname='Thrd'");
-            foreach (string chn in mess.CompList.Keys)
+            foreach (string n in mess.CompList.Keys)
             {
-                string n = chn;
-                mess.CompList[n].RmsDrc.Attack = (float)Convert.ToUInt32(drs22[0]["defvalue"].ToString());
+                mess.CompList[n].RmsDrc.Attack = Convert.ToUInt32(drs22[0]["defvalue"].ToString());
                 mess.CompList[n].RmsDrc.Bypass = Convert.ToByte(drs23[0]["defvalue"].ToString());
                 mess.CompList[n].RmsDrc.Ratio = float.Parse(drs24[0]["defvalue"].ToString(), ic);
-                mess.CompList[n].RmsDrc.Release = (float)Convert.ToUInt32(drs25[0]["defvalue"].ToString());
+                mess.CompList[n].RmsDrc.Release = Convert.ToUInt32(drs25[0]["defvalue"].ToString());
                 mess.CompList[n].RmsDrc.Thrd = float.Parse(drs26[0]["defvalue"].ToString(), ic);
-                f = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.CompList[n], 0x05);
+                f = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.CompList[n], (ushort)AppEnum.ObjType.Gain);
                 _frameQueue.Enqueue(f);
             }
             DataRow[] delays = defDt.Select("module='DELAY' and chntype='Out' and parmname='Time'");
-            foreach (string cn in mess.DelayList.Keys)
+            foreach (string n in mess.DelayList.Keys)
             {
-                string n = cn;
                 mess.DelayList[n].Delay.Time = float.Parse(delays[0]["defvalue"].ToString(), ic);
-                f = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.DelayList[n], 0x05);
+                f = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.DelayList[n], (ushort)AppEnum.ObjType.Gain);
                 _frameQueue.Enqueue(f);
             }
             mess.WorkMode.WorkMode.Mode = 1;
-            f = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.WorkMode, 0x05);
+            f = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.WorkMode, (ushort)AppEnum.ObjType.Gain);
             _frameQueue.Enqueue(f);
             mess.BootPreset = 2;
             for (uint i = 2; i < 6; i++)
             {
                 ProPresetSave pm = new ProPresetSave();
                 pm.PresetNo = i;
-                pm.PresetName = Encoding.GetEncoding("utf-8").GetBytes(arr[i - 2]);
-                mess.ArchiveNames[pm.PresetNo] = arr[i - 2];
+                pm.PresetName = Encoding.GetEncoding("utf-8").GetBytes(_presetLetters[i - 2]);
+                mess.ArchiveNames[pm.PresetNo] = _presetLetters[i - 2];
                 mess.PresetFlag[pm.PresetNo] = 1;
                 DevArchive archive = AppCommon.BuildArchive(CSysMess.CurDevRow);
                 mess.Aarhive[pm.PresetNo] = archive;
@@ -1063,7 +1052,7 @@ namespace AppClient
                 _frameQueue.Enqueue(f);
             }
             PresetLoadNo = (int)mess.BootPreset;
-            Queue<DataFrame> tt = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
+            Queue<DataFrame> tt = AppCommon.GetDevParam(CSysMess.CurDevRow, FrameBuild.ReadDsp, (byte)PresetLoadNo, false);
             while (tt.Count > 0)
             {
                 _frameQueue.Enqueue(tt.Dequeue());
@@ -1102,7 +1091,7 @@ namespace AppClient
             if (mess.Online) return;
             FrameBuild.Broadcast(CSysMess.CurDevRow["guid"].ToString());
             linkTime = DateTime.Now;
-            _num = 0;
+            _broadcastTicks = 0;
             _stop = false;
         }
 
@@ -1130,25 +1119,24 @@ namespace AppClient
                 byte[] buffer = new byte[reader.Length];
                 reader.Read(buffer, 0, (int)reader.Length);
                 reader.Close();
-                object dev = ObjHelper.DeserializeObject(buffer);
-                _fac = (DevFactory)dev;
+                _fac = (DevFactory)ObjHelper.DeserializeObject(buffer);
                 if (Convert.ToUInt32(CSysMess.CurDevRow["proid"].ToString()) != _fac.ProId)
                 {
                     new Frm016() { ShowTip = false, MessText = AppCommon.GetText("C0021") }.ShowDialog();
                     return;
                 }
-                bool issMode = true;
+                bool sameMode = true;
                 int ind = 0;
                 foreach (string chn in mess.ChModeList.Keys)
                 {
                     if (mess.ChModeList[chn].ChMode.Side != _fac.McuPreset.ChModeList[ind].ChMode.Side || mess.ChModeList[chn].ChMode.Site != _fac.McuPreset.ChModeList[ind].ChMode.Site || mess.ChModeList[chn].ChMode.Speaker != _fac.McuPreset.ChModeList[ind].ChMode.Speaker)
                     {
-                        issMode = false;
+                        sameMode = false;
                         break;
                     }
                     ind++;
                 }
-                if (!issMode)
+                if (!sameMode)
                 {
                     new Frm014() { MessText = AppCommon.GetText("C0020") }.ShowDialog();
                     return;
@@ -1156,7 +1144,7 @@ namespace AppClient
                 AppCommon.TbCurrPreset(mess, _fac.Presets[0]);
                 if (mess.Online)
                 {
-                    _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, 0, false);
+                    _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, (int)AppEnum.ObjType.Gain, 0, false);
                     string txt = AppCommon.MixText("C0006");
                     frm001.ShowBar(_frameQueue.Count, txt);
                     frm002.ShowBar(_frameQueue.Count, txt);
@@ -1188,8 +1176,8 @@ namespace AppClient
                     writer.Flush();
                     writer.Close();
                 }
-                MyMsBox frm001 = new MyMsBox();
-                frm001.Show();
+                MyMsBox msgBox = new MyMsBox();
+                msgBox.Show();
             }
             catch (Exception ex)
             {
@@ -1232,11 +1220,11 @@ namespace AppClient
                 _readMark = 2;
                 _isAddFrame = false;
                 _isRead = true;
-                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, true);
+                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, FrameBuild.ReadDsp, (byte)PresetLoadNo, true);
                 ProPresetInfoGet info = new ProPresetInfoGet();
-                DataFrame f = FrameBuild.BuildFrame(CSysMess.CurDevRow, info, 0x08);
+                DataFrame f = FrameBuild.BuildFrame(CSysMess.CurDevRow, info, FrameBuild.PresetInfo);
                 _frameQueue.Enqueue(f);
-                Queue<DataFrame> tdt = AppCommon.GetMcuParam(CSysMess.CurDevRow, 27);
+                Queue<DataFrame> tdt = AppCommon.GetMcuParam(CSysMess.CurDevRow, FrameBuild.ReadMcu);
                 while (tdt.Count > 0)
                 {
                     _frameQueue.Enqueue(tdt.Dequeue());
@@ -1304,7 +1292,7 @@ namespace AppClient
             btn_Input.Invalidate(false);
             mess.Audio.InputMode.Mode = (uint)btn_Input.SelectedIndex;
             PresetLoadNo = (int)mess.BootPreset;
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.Audio, 0x1A, false);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.Audio, (ushort)AppEnum.ObjType.Main, false);
             RefrshForm();
         }
 
@@ -1321,7 +1309,7 @@ namespace AppClient
             PresetLoadNo = i;
             DevArchive archive = AppCommon.BuildArchive(CSysMess.CurDevRow);
             mess.Aarhive[i] = archive;
-            mess.ArchiveNames[i] = arr[btn_Preset.SelectedIndex];
+            mess.ArchiveNames[i] = _presetLetters[btn_Preset.SelectedIndex];
             mess.PresetFlag[i] = 1;
             ProPresetSave pm = new ProPresetSave();
             pm.PresetNo = (uint)i;
@@ -1344,7 +1332,7 @@ namespace AppClient
                     PresetLoadNo = (int)mess.BootPreset;
                     DevArchive archive = AppCommon.BuildArchive(CSysMess.CurDevRow);
                     mess.Aarhive[mess.BootPreset] = archive;
-                    mess.ArchiveNames[mess.BootPreset] = arr[mess.BootPreset - 2];
+                    mess.ArchiveNames[mess.BootPreset] = _presetLetters[mess.BootPreset - 2];
                     mess.PresetFlag[mess.BootPreset] = 1;
                     ProPresetSave pm = new ProPresetSave();
                     pm.PresetNo = mess.BootPreset;
@@ -1380,7 +1368,7 @@ namespace AppClient
 
         private void CallPreset(int index)
         {
-            _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)index, false);
+            _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, FrameBuild.ReadDsp, (byte)index, false);
             ProPresetLoad pm = new ProPresetLoad();
             pm.LoadNo = (uint)index;
             DataFrame f = FrameBuild.BuildFrame(CSysMess.CurDevRow, pm, 0x0A);
@@ -1467,7 +1455,7 @@ namespace AppClient
                 PresetLoadNo = (int)mess.BootPreset;
                 DevArchive archive = AppCommon.BuildArchive(CSysMess.CurDevRow);
                 mess.Aarhive[0] = archive;
-                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, index, false);
+                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, FrameBuild.ReadDsp, index, false);
                 SetRecivEnable(false);
                 _isRead = true;
                 _readMark = 5;
@@ -1504,16 +1492,14 @@ namespace AppClient
             byte index = byte.Parse(so.Tag.ToString());
             _inMd = (ProInputMode)mess.InputMode.Clone();
             _mixList = new Dictionary<string, ProMixer>();
-            foreach (string chn in mess.MixerList.Keys)
+            foreach (string n in mess.MixerList.Keys)
             {
-                string n = chn;
                 ProMixer mixer = (ProMixer)mess.MixerList[n].Clone();
                 _mixList.Add(n, mixer);
             }
             _tempOutputMdList.Clear();
-            foreach (string chn in mess.OutModeList.Keys)
+            foreach (string n in mess.OutModeList.Keys)
             {
-                string n = chn;
                 ProOutMode outMode = (ProOutMode)mess.OutModeList[n].Clone();
                 _tempOutputMdList.Add(n, outMode);
             }
@@ -1536,7 +1522,7 @@ namespace AppClient
                 _readMark = 6;
                 _isAddFrame = true;
                 mess.PresetIndex = (byte)PresetLoadNo;
-                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
+                _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, FrameBuild.ReadDsp, (byte)PresetLoadNo, false);
                 _barCount = _frameQueue.Count * 9 + 4;
                 _getting = true;
                 SetRecivEnable(false);
@@ -1555,9 +1541,8 @@ namespace AppClient
                 {
                     AppCommon.TbCurrPreset(mess, mess.Aarhive[index * 4 + 2 + i]);
                     mess.InputMode = (ProInputMode)_inMd.Clone();
-                    foreach (string chn in _mixList.Keys)
+                    foreach (string n in _mixList.Keys)
                     {
-                        string n = chn;
                         mess.MixerList[n] = (ProMixer)_mixList[n].Clone();
                     }
                     mess.Aarhive[(_inMd.InputMode.Mode * 4 + 2) + i] = AppCommon.BuildArchive(CSysMess.CurDevRow);
@@ -1602,7 +1587,7 @@ namespace AppClient
                 }
                 if (count > 0)
                 {
-                    _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
+                    _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, FrameBuild.ReadDsp, (byte)PresetLoadNo, false);
                     _barCount = _frameQueue.Count * count;
                     Frm001 frm001 = pBox.Controls["Frm001"] as Frm001;
                     Frm002 frm002 = pBox.Controls["Frm002"] as Frm002;
@@ -1617,7 +1602,7 @@ namespace AppClient
                     if (mess.PresetFlag[i] == 1)
                     {
                         PresetLoadNo = i;
-                        _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
+                        _frameQueue = AppCommon.GetDevParam(CSysMess.CurDevRow, FrameBuild.ReadDsp, (byte)PresetLoadNo, false);
                         SetRecivEnable(false);
                         _readMark = 7;
                         _isRead = true;
@@ -1662,8 +1647,7 @@ namespace AppClient
                     byte[] buffer = new byte[reader.Length];
                     reader.Read(buffer, 0, (int)reader.Length);
                     reader.Close();
-                    object dev = ObjHelper.DeserializeObject(buffer);
-                    _fac = (DevFactory)dev;
+                    _fac = (DevFactory)ObjHelper.DeserializeObject(buffer);
                     if (Convert.ToUInt32(CSysMess.CurDevRow["proid"].ToString()) != _fac.ProId)
                     {
                         new Frm016() { ShowTip = false, MessText = AppCommon.GetText("C0021") }.ShowDialog();
@@ -1686,7 +1670,7 @@ namespace AppClient
                                 PresetLoadNo = i;
                                 mess.PresetFlag[PresetLoadNo] = 1;//标记
                                 AppCommon.TbCurrPreset(mess, _fac.Presets[PresetLoadNo]);
-                                tq = AppCommon.GetDevParam(CSysMess.CurDevRow, 5, 0, false);
+                                tq = AppCommon.GetDevParam(CSysMess.CurDevRow, (int)AppEnum.ObjType.Gain, 0, false);
                                 while (tq.Count > 0)
                                 {
                                     _frameQueue.Enqueue(tq.Dequeue());
@@ -1696,20 +1680,19 @@ namespace AppClient
                                 string name=_fac.PresetNames[i].Split('\0')[0];
                                 if (name.Length > 8)
                                     name = name.Substring(0, 8);
-                                char[] arr = name.ToCharArray();
                                 pm.PresetName = Encoding.GetEncoding("utf-8").GetBytes(name);
                                 f = FrameBuild.BuildFrame(CSysMess.CurDevRow, pm, 0x09);
                                 _frameQueue.Enqueue(f);
                             }
                         AppCommon.TbCurrMcuPreset(mess, _fac.McuPreset);
-                        tq = AppCommon.GetMcuParam(CSysMess.CurDevRow, 26);
+                        tq = AppCommon.GetMcuParam(CSysMess.CurDevRow, (int)AppEnum.ObjType.Main);
                         while (tq.Count > 0)
                         {
                             _frameQueue.Enqueue(tq.Dequeue());
                         }
                         PresetLoadNo = (int)_fac.BootPreset;
                         mess.BootPreset = _fac.BootPreset;
-                        tq = AppCommon.GetDevParam(CSysMess.CurDevRow, 6, (byte)PresetLoadNo, false);
+                        tq = AppCommon.GetDevParam(CSysMess.CurDevRow, FrameBuild.ReadDsp, (byte)PresetLoadNo, false);
                         while (tq.Count > 0)
                         {
                             _frameQueue.Enqueue(tq.Dequeue());
@@ -1794,12 +1777,12 @@ namespace AppClient
                     mess.HpfList[chn].Hlpf.Type = (byte)filterTypes.IndexOf(hType);
                     string lType = ns[0]["filtermd"] + "_" + ns[0]["ls"];
                     mess.LpfList[chn].Hlpf.Type = (byte)filterTypes.IndexOf(lType);
-                    FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.HpfList[chn], 0x05, false);
-                    FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.LpfList[chn], 0x05, false);
+                    FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.HpfList[chn], (ushort)AppEnum.ObjType.Gain, false);
+                    FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.LpfList[chn], (ushort)AppEnum.ObjType.Gain, false);
                 }
             }
             mess.WorkMode.WorkMode.Mode = mode;
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.WorkMode, 0x05, false);
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.WorkMode, (ushort)AppEnum.ObjType.Gain, false);
             RefrshForm();
         }
 
@@ -1813,7 +1796,7 @@ namespace AppClient
         {
             xover = ImageHelper.GetImage("ImageRes." + CSysMess.SystemSet.SysLang + ".Pages.Xover-bg.jpg");
             delay = ImageHelper.GetImage("ImageRes." + CSysMess.SystemSet.SysLang + ".Pages.Delay-bg.jpg");
-            if (frm == 1)
+            if (_page == 1)
             {
                 btn_Delay.NormalImage = ImageHelper.GetImage("ImageRes." + CSysMess.SystemSet.SysLang + ".Pages.Delay.png");
                 btn_Xover.NormalImage = ImageHelper.GetImage("ImageRes." + CSysMess.SystemSet.SysLang + ".Pages.Xover-checked.png");
@@ -1830,7 +1813,7 @@ namespace AppClient
             pnl_Input.BackgroundImage = ImageHelper.GetImage("ImageRes." + CSysMess.SystemSet.SysLang + ".Menu.input.png");
             btn_Memory.NormalImage = ImageHelper.GetImage("ImageRes." + CSysMess.SystemSet.SysLang + ".Menu.memory.png");
             btn_Memory.DownImage = ImageHelper.GetImage("ImageRes." + CSysMess.SystemSet.SysLang + ".Menu.memory-hover.png");
-            pBox.Image = frm == 1 ? xover : delay;
+            pBox.Image = _page == 1 ? xover : delay;
             foreach (var g in btn_Input.Items)
             {
                 ButtonItem bI = g as ButtonItem;
@@ -1875,13 +1858,13 @@ namespace AppClient
         }
 
         #region 变量定义
-        int q;
-        private int PresetLoadNo { get { return q; } set { this.q = value; } }
+        int _presetLoadNo;
+        private int PresetLoadNo { get { return _presetLoadNo; } set { this._presetLoadNo = value; } }
         Image xover = null;
         Image delay = null;
         bool _isRead = false;
         bool _loading = false;
-        string[] arr = new string[] { "A", "B", "C", "D" };
+        string[] _presetLetters = new string[] { "A", "B", "C", "D" };
         uint proid = 4278386955;
         bool _link = true;
         bool _isdispoe = false;
