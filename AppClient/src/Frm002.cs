@@ -334,8 +334,7 @@ namespace AppClient
                     continue;
                 }
                 OutputLevel ctl = c as OutputLevel;
-                bool hv = dm.GainList.ContainsKey(ctl.Name);
-                ctl.IsEnable = hv;
+                ctl.IsEnable = dm.GainList.ContainsKey(ctl.Name);
                 if (dm.GainList.ContainsKey(ctl.Name))
                 {
                     ctl.Value = dm.GainList[ctl.Name].Gain.Value;
@@ -832,18 +831,18 @@ namespace AppClient
         private bool HavedSub()
         {
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
-            bool flag = false;
+            bool hasSub = false;
             foreach (string key in dm.ChModeList.Keys)
             {
                 if (dm.ChModeList[key].ChMode.Speaker != 8)
                 {
                     continue;
                 }
-                flag = true;
+                hasSub = true;
                 break;
             }
-            btn_Sub.Enabled = flag;
-            return flag;
+            btn_Sub.Enabled = hasSub;
+            return hasSub;
         }
 
         void btn_Master_Click(object sender, EventArgs e)

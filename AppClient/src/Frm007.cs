@@ -44,15 +44,15 @@ namespace AppClient
                     mi.Text = dr["spkname"].ToString().GetText();
                     mi.Click += new EventHandler(item_Click);
                     context.Items.Add(mi);
-                    Item i = new Item();
-                    i.Text = mi.Text;
-                    i.Tag = mi.Tag;
+                    Item item = new Item();
+                    item.Text = mi.Text;
+                    item.Tag = mi.Tag;
                     mi.Click += new EventHandler(item_Click);
                     // One Item instance is shared by all eight combos, so its Tag stays identical
                     // in each.
-                    Out0.Items.Add(i); Out1.Items.Add(i); Out2.Items.Add(i);
-                    Out3.Items.Add(i); Out4.Items.Add(i); Out5.Items.Add(i);
-                    Out6.Items.Add(i); Out7.Items.Add(i);
+                    Out0.Items.Add(item); Out1.Items.Add(item); Out2.Items.Add(item);
+                    Out3.Items.Add(item); Out4.Items.Add(item); Out5.Items.Add(item);
+                    Out6.Items.Add(item); Out7.Items.Add(item);
                 }  
             }
             foreach (Control c in pnl_Main.Controls)
@@ -253,7 +253,6 @@ namespace AppClient
         private void btn_Next_Click(object sender, EventArgs e)
         {
             DevMess cm = CSysMess.CurDevRow["mess"] as DevMess;
-            DataFrame _df = null;
             List<DataFrame> frames = new List<DataFrame>();
             foreach (string name in cm.ChModeList.Keys)
             {
@@ -269,20 +268,17 @@ namespace AppClient
                 cm.LpfList[name].Hlpf.Fc = Convert.ToUInt32(selectRow[0]["lp"].ToString());
                 cm.LpfList[name].Hlpf.Bypass = Convert.ToByte(selectRow[0]["lbp"].ToString());
                 cm.HpfList[name].Hlpf.Bypass = Convert.ToByte(selectRow[0]["hbp"].ToString());
-                string str = selectRow[0]["filtermd"] + "_" + selectRow[0]["hs"];
+                string hskey = selectRow[0]["filtermd"] + "_" + selectRow[0]["hs"];
                 // If the name is not in hltpList, IndexOf returns -1, and the cast turns that into
                 // 255.
-                cm.HpfList[name].Hlpf.Type = (byte)(hltpList.IndexOf(str));
-                string str1 = selectRow[0]["filtermd"] + "_" + selectRow[0]["ls"];
-                cm.LpfList[name].Hlpf.Type = (byte)(hltpList.IndexOf(str1));
+                cm.HpfList[name].Hlpf.Type = (byte)(hltpList.IndexOf(hskey));
+                string lskey = selectRow[0]["filtermd"] + "_" + selectRow[0]["ls"];
+                cm.LpfList[name].Hlpf.Type = (byte)(hltpList.IndexOf(lskey));
                 // Frames are queued per channel in a fixed order: HPF, then LPF, then the channel
                 // mode.
-                _df = FrameBuild.BuildFrame(CSysMess.CurDevRow, cm.HpfList[name],5);
-                frames.Add(_df);
-                _df = FrameBuild.BuildFrame(CSysMess.CurDevRow, cm.LpfList[name], 5);
-                frames.Add(_df);
-                _df = FrameBuild.BuildFrame(CSysMess.CurDevRow, cm.ChModeList[name], 26);
-                frames.Add(_df);
+                frames.Add(FrameBuild.BuildFrame(CSysMess.CurDevRow, cm.HpfList[name], (ushort)AppEnum.ObjType.Gain));
+                frames.Add(FrameBuild.BuildFrame(CSysMess.CurDevRow, cm.LpfList[name], (ushort)AppEnum.ObjType.Gain));
+                frames.Add(FrameBuild.BuildFrame(CSysMess.CurDevRow, cm.ChModeList[name], (ushort)AppEnum.ObjType.Main));
                 
             }
             frames.ForEach(_frameQueue.Enqueue);

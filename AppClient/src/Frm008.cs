@@ -41,8 +41,8 @@ namespace AppClient
                 {
                     continue;
                 }
-                MyComboBox temp = item as MyComboBox;
-                temp.SelectedIndexChanged += new EventHandler(cob_SelectedIndexChanged);
+                MyComboBox cob = item as MyComboBox;
+                cob.SelectedIndexChanged += new EventHandler(cob_SelectedIndexChanged);
             }
         }
 
@@ -73,17 +73,17 @@ namespace AppClient
             hltpList = tpList.ToList<string>();
             foreach (var item in tpList)
             {
-                string[] tttest;
+                string[] modeSlope;
                 // Each entry is read as mode_slope. An entry with no underscore would make
-                // tttest[1] throw.
-                tttest = item.Split('_');
-                if (tttest[0].Equals("ButterWorth"))
+                // modeSlope[1] throw.
+                modeSlope = item.Split('_');
+                if (modeSlope[0].Equals("ButterWorth"))
                 {
-                    bwList.Add(tttest[1]);
+                    bwList.Add(modeSlope[1]);
                 }
-                else if (tttest[0].Equals("Linkwitz"))
+                else if (modeSlope[0].Equals("Linkwitz"))
                 {
-                    lwList.Add(tttest[1]);
+                    lwList.Add(modeSlope[1]);
                 }
             }
 
@@ -94,37 +94,37 @@ namespace AppClient
                 {
                     continue;
                 }
-                MyComboBox temp = item as MyComboBox;
+                MyComboBox cob = item as MyComboBox;
  
 
                 // Each channel's choices are the size rows for the speaker assigned to that
                 // output. The combo box Name, such as "Out3", is the key into the output, HPF and
                 // LPF maps.
-                DataRow[] spdt = dt.Select("speakid=" + mess.OutModeList[temp.Name].OutputMode.Speaker);
+                DataRow[] spdt = dt.Select("speakid=" + mess.OutModeList[cob.Name].OutputMode.Speaker);
 
-                foreach (DataRow item1 in spdt)
+                foreach (DataRow sizeRow in spdt)
                 {
 
-                    if (item1["spksize"].ToString() == "None")
+                    if (sizeRow["spksize"].ToString() == "None")
                     {
-                        Item ss = new Item();
-                        ss.Text = item1["spksize"].ToString(); ;
-                        ss.Name = item1["spksize"].ToString();
-                        ss.Tag = item1["spksize"].ToString();
-                        temp.Items.Add(ss);
-                        temp.Text = "None";
+                        Item sizeItem = new Item();
+                        sizeItem.Text = sizeRow["spksize"].ToString(); ;
+                        sizeItem.Name = sizeRow["spksize"].ToString();
+                        sizeItem.Tag = sizeRow["spksize"].ToString();
+                        cob.Items.Add(sizeItem);
+                        cob.Text = "None";
                     }
                     else
                     {
-                        Item ss = new Item();
-                        ss.Text = item1["spksize"].ToString(); ;
-                        ss.Name = item1["spksize"].ToString();
-                        ss.Tag = item1["spksize"].ToString();
-                        temp.Items.Add(ss);
+                        Item sizeItem = new Item();
+                        sizeItem.Text = sizeRow["spksize"].ToString(); ;
+                        sizeItem.Name = sizeRow["spksize"].ToString();
+                        sizeItem.Tag = sizeRow["spksize"].ToString();
+                        cob.Items.Add(sizeItem);
                     }
                 }
 
-                DataRow[] defdtrow = defdt.Select("speakid=" + mess.OutModeList[temp.Name].OutputMode.Speaker);
+                DataRow[] defdtrow = defdt.Select("speakid=" + mess.OutModeList[cob.Name].OutputMode.Speaker);
                 // A speaker with no default row keeps "None" if that size exists, and otherwise
                 // shows no selection.
                 if (defdtrow.Length == 0)
@@ -134,7 +134,7 @@ namespace AppClient
                 // Setting Text to the stored default runs the selection handler, as does "None"
                 // above. Loading the form therefore already queues frames for every channel that
                 // gets a default.
-                temp.Text = defdtrow[0]["defspksize"].ToString();
+                cob.Text = defdtrow[0]["defspksize"].ToString();
             }
         }
 
@@ -164,15 +164,11 @@ namespace AppClient
             string lskey = spdt[0]["filtermd"] +"_"+ spdt[0]["ls"];
             mess.LpfList[cob.Name].Hlpf.Type = (byte)hltpList.IndexOf(lskey);
 
-            DataFrame Send = null;
-
             // Two Config frames are queued for each selection, high-pass first and then low-pass.
             // Changing the size again adds two more frames; the earlier frames stay in the queue.
-            Send = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.HpfList[cob.Name], (ushort)SysCmd.Config);
-            _frameQueue.Enqueue(Send);
+            _frameQueue.Enqueue(FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.HpfList[cob.Name], (ushort)SysCmd.Config));
 
-            Send = FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.LpfList[cob.Name], (ushort)SysCmd.Config);
-            _frameQueue.Enqueue(Send);
+            _frameQueue.Enqueue(FrameBuild.BuildFrame(CSysMess.CurDevRow, mess.LpfList[cob.Name], (ushort)SysCmd.Config));
         }
 
         private void btn_Next_Click(object sender, EventArgs e)

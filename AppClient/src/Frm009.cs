@@ -77,15 +77,15 @@ namespace AppClient
             {
                 if (!(c is UpDownText))
                     continue;
-                UpDownText cul = c as UpDownText;
+                UpDownText udt = c as UpDownText;
                 // ud_text selects the listening position and is not a channel. Its name is not a
                 // DelayList key, so it is excluded here and in every other loop.
-                if (cul.Name == "ud_text")
+                if (udt.Name == "ud_text")
                     continue;
                 // The designer's dB unit and two places are replaced for the distance fields.
-                cul.Unit = "";
-                cul.Places = 1;
-                cul.ValueChanged += new EventHandler(udText_ValueChanged);
+                udt.Unit = "";
+                udt.Places = 1;
+                udt.ValueChanged += new EventHandler(udText_ValueChanged);
             }
             pList.Add("Front Left");
             pList.Add("Front Right");
@@ -95,7 +95,6 @@ namespace AppClient
         }
         private void Frm009_Load(object sender, EventArgs e)
         {
-            DataFrame dataFrame = null;
             DevMess devMess = CSysMess.CurDevRow["mess"] as DevMess;
             foreach (Control c in pnl_Main.Controls)
             {
@@ -112,9 +111,8 @@ namespace AppClient
                 }
                 devMess.DelayList[udT.Name].Delay.Time = 0;
                 // The delay model is zeroed before the frame is built, so the frame carries the
-                // zero value. The 5 is the same frame argument used for live edits.
-                dataFrame = FrameBuild.BuildFrame(CSysMess.CurDevRow, devMess.DelayList[udT.Name], (UInt16)5);
-                _frameQueue.Enqueue(dataFrame);
+                // zero value. ObjType.Gain is the same frame argument used for live edits.
+                _frameQueue.Enqueue(FrameBuild.BuildFrame(CSysMess.CurDevRow, devMess.DelayList[udT.Name], (ushort)AppEnum.ObjType.Gain));
             }
             // This starts in inches to match btn_in, which the designer sets as Selected.
             SetStep("in");
@@ -165,7 +163,6 @@ namespace AppClient
         {
             UpDownText ud = sender as UpDownText;
             DevMess dm = CSysMess.CurDevRow["mess"] as DevMess;
-            DataFrame dataFrame = null;
             string strUnit = "cm";
             // The unit is read from btn_in alone, so any state other than inches is treated as
             // centimetres.
@@ -177,18 +174,15 @@ namespace AppClient
                     dm.DelayList[ud.Name].Delay.Time = ud.Value;
                     break;
                 case "cm":
-                    float i = AppCommon.OtherToMs(ud.Value, "cm");
-                    dm.DelayList[ud.Name].Delay.Time = i;
+                    dm.DelayList[ud.Name].Delay.Time = AppCommon.OtherToMs(ud.Value, "cm");
                     break;
                 case "in":
-                    float g = AppCommon.OtherToMs(ud.Value, "in");
-                    dm.DelayList[ud.Name].Delay.Time = g;
+                    dm.DelayList[ud.Name].Delay.Time = AppCommon.OtherToMs(ud.Value, "in");
                     break;
             }
             // Every value change queues a new frame, even when the value repeats. The queue keeps
             // them in edit order for the caller to send.
-            dataFrame = FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.DelayList[ud.Name], 5);
-            _frameQueue.Enqueue(dataFrame); 
+            _frameQueue.Enqueue(FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.DelayList[ud.Name], (ushort)AppEnum.ObjType.Gain)); 
         }
 
         private void btn_Next_Click(object sender, EventArgs e)
