@@ -258,7 +258,7 @@ namespace AppClient
             set
             { 
                 _tickFrequency = value;
-                tBar.TickFrequency = Convert.ToInt32(_tickFrequency * 100);
+                tBar.TickFrequency = _tickFrequency * 100;
             }
         }
 
@@ -273,7 +273,7 @@ namespace AppClient
             set 
             { 
                 _tickStep = value;
-                tBar.SmallTickFrequency = Convert.ToInt32(_tickStep * 100);
+                tBar.SmallTickFrequency = _tickStep * 100;
             }
         }
 

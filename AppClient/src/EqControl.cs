@@ -321,42 +321,42 @@ namespace AppClient
                 // plain integer is shown.
                 if (_fc >=1000)
                 {
-                    uint z = _fc / 1000;
-                    uint y = _fc % 1000;
+                    uint khz = _fc / 1000;
+                    uint remainderHz = _fc % 1000;
                     // The remainder is turned into a fraction of a kHz, rounded to 2 places. For
-                    // example, 1500 gives z=1, y=500, y1=0.50.
-                    decimal y1 = Math.Round((decimal)y / 1000, 2, MidpointRounding.AwayFromZero);
+                    // example, 1500 gives khz=1, remainderHz=500, fraction=0.50.
+                    decimal fraction = Math.Round((decimal)remainderHz / 1000, 2, MidpointRounding.AwayFromZero);
 
-                    if (y1 == 0)
+                    if (fraction == 0)
                     {
-                        lbl_Text.Text = z + "k";
+                        lbl_Text.Text = khz + "k";
                     }
                     else
                     {
                         // Remainders of 100 Hz or more keep two digits. From 10 kHz upward only
                         // one digit is kept.
-                        int places = (y >= 100) ? 2 : 1;
-                    if (z >= 10) { places = 1; }
-                        decimal y2 = Math.Round(y1, places, MidpointRounding.AwayFromZero);
-                        int f1 = 4;
-                        if (y2 == 0) { f1 = 0; }
-                        // When rounding reaches a whole kHz the value carries into z. For example,
-                        // 1999 gives y1=1.00, so the label shows "2k".
-                        if (y2 >= 1)
+                        int places = (remainderHz >= 100) ? 2 : 1;
+                    if (khz >= 10) { places = 1; }
+                        decimal roundedFraction = Math.Round(fraction, places, MidpointRounding.AwayFromZero);
+                        int padWidth = 4;
+                        if (roundedFraction == 0) { padWidth = 0; }
+                        // When rounding reaches a whole kHz the value carries into khz. For example,
+                        // 1999 gives fraction=1.00, so the label shows "2k".
+                        if (roundedFraction >= 1)
                         {
-                            z++;
-                            lbl_Text.Text = z + "k";
+                            khz++;
+                            lbl_Text.Text = khz + "k";
                         }
                         else
                         {
                             // The fraction is turned back into digits at the chosen precision. For
                             // example, 0.50 with 2 places gives "50".
-                            string freq = Convert.ToInt32(y2 * (int)Math.Pow(10, places)).ToString();
+                            string freq = Convert.ToInt32(roundedFraction * (int)Math.Pow(10, places)).ToString();
 
                             // Trailing zeros are stripped, then the text is padded to 4
                             // characters. So 1500 gives "1k50" → "1k5" → "1k50", and 12500 gives
                             // "12k5".
-                            freq = (z + "k" + freq).TrimEnd('0').TrimStart('0').PadRight(f1, '0');
+                            freq = (khz + "k" + freq).TrimEnd('0').TrimStart('0').PadRight(padWidth, '0');
 
                             lbl_Text.Text = freq;
                         }
@@ -382,7 +382,7 @@ namespace AppClient
                 _tickFrequency = value;
                 // TickFrequency is given in whole dB and the track bar receives hundredths. For
                 // example, 6 becomes 600.
-                tBar.TickFrequency = Convert.ToInt32(_tickFrequency * 100);
+                tBar.TickFrequency = _tickFrequency * 100;
             }
         }
 
@@ -397,7 +397,7 @@ namespace AppClient
             set
             {
                 _smallTickFrequency = value;
-                tBar.SmallTickFrequency = Convert.ToInt32(_smallTickFrequency * 100);
+                tBar.SmallTickFrequency = _smallTickFrequency * 100;
             }
         }
 
@@ -624,10 +624,10 @@ namespace AppClient
             // The previous value is read back from the displayed text, which must therefore always
             // hold a parsable number. ValueChanged fires only if the rounded value actually
             // differs.
-            float s = float.Parse(btn_Value.Text);
+            float oldValue = float.Parse(btn_Value.Text);
             btn_Value.Text = _value.ToString(format);
 
-            if (s != _value && ValueChanged != null)
+            if (oldValue != _value && ValueChanged != null)
             {
                 ValueChanged(this, e);
             }
@@ -666,27 +666,27 @@ namespace AppClient
             // Wheel input is ignored while the fader is disabled.
             if (!tBar.Enabled) return;
 
-            int num = tBar.Value;
+            int barValue = tBar.Value;
 
             if (e.Delta > 0)
             {
                 // The step is scaled by TickMultiple into track bar units. With 0.2 and a multiple
                 // of 100 that is 20, then clamped to Maximum.
-                num += Convert.ToInt32(_mouseWheelIncrement * tBar.TickMultiple);
-                if (num > tBar.Maximum)
+                barValue += Convert.ToInt32(_mouseWheelIncrement * tBar.TickMultiple);
+                if (barValue > tBar.Maximum)
                 {
-                    num = tBar.Maximum;
+                    barValue = tBar.Maximum;
                 }
             }
             else
             {
-                num -= Convert.ToInt32(_mouseWheelIncrement * tBar.TickMultiple);
-                if (num < tBar.Minimum)
+                barValue -= Convert.ToInt32(_mouseWheelIncrement * tBar.TickMultiple);
+                if (barValue < tBar.Minimum)
                 {
-                    num = tBar.Minimum;
+                    barValue = tBar.Minimum;
                 }
             }
-            tBar.Value = num;
+            tBar.Value = barValue;
 
             //控件的Value值改变时重绘文本框
             string format = "0.".PadRight(_places + 2, '0');
@@ -694,10 +694,10 @@ namespace AppClient
             // the displayed value changes.
             _value = float.Parse((tBar.Value / 100f).ToString(format));
 
-            float s = float.Parse(btn_Value.Text);
+            float oldValue = float.Parse(btn_Value.Text);
             btn_Value.Text = _value.ToString(format);
 
-            if (s != _value && ValueChanged!=null)
+            if (oldValue != _value && ValueChanged!=null)
             {
                 ValueChanged(this, e);
             }
@@ -796,7 +796,7 @@ namespace AppClient
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
             bool returnVal = true;
-            float num = _value;
+            float newValue = _value;
             // Only key-down messages are handled. Other messages fall through and return true.
             if (msg.Msg == WM_KEYDOWN || msg.Msg == WM_SYSKEYDOWN)
             {
@@ -809,13 +809,13 @@ namespace AppClient
                         // Up and Down use the finer step. The result is clamped to the range
                         // before Value is set, and ValueChanged is then always raised, even if the
                         // value was already at the limit.
-                        num -= _upDownKeyIncrement;
-                        if (num < _minValue)
+                        newValue -= _upDownKeyIncrement;
+                        if (newValue < _minValue)
                         {
-                            num = _minValue;
+                            newValue = _minValue;
                         }
 
-                        Value = num;
+                        Value = newValue;
       
                         //控件的Value值改变时重绘文本框
                         if (ValueChanged != null)
@@ -825,13 +825,13 @@ namespace AppClient
                         break;
                     case Keys.Up:
                        
-                            num += _upDownKeyIncrement;
-                        if (num > _maxValue)
+                            newValue += _upDownKeyIncrement;
+                        if (newValue > _maxValue)
                         {
-                            num = _maxValue;
+                            newValue = _maxValue;
                         }
 
-                        Value = num;
+                        Value = newValue;
 
                         //控件的Value值改变时重绘文本框
                         if (ValueChanged != null)
@@ -841,13 +841,13 @@ namespace AppClient
                         break;
                     case Keys.Right:
                         // Right lowers the value and Left raises it, both by the left/right step.
-                        num -= _leftRightKeyIncrement;
-                        if (num < _minValue)
+                        newValue -= _leftRightKeyIncrement;
+                        if (newValue < _minValue)
                         {
-                            num = _minValue;
+                            newValue = _minValue;
                         }
 
-                        Value = num;
+                        Value = newValue;
 
                         //控件的Value值改变时重绘文本框
                         if (ValueChanged != null)
@@ -857,13 +857,13 @@ namespace AppClient
 
                         break;
                     case Keys.Left:
-                        num += _leftRightKeyIncrement;
-                        if (num > _maxValue)
+                        newValue += _leftRightKeyIncrement;
+                        if (newValue > _maxValue)
                         {
-                            num = _maxValue;
+                            newValue = _maxValue;
                         }
 
-                        Value = num;
+                        Value = newValue;
 
                         //控件的Value值改变时重绘文本框
                         if (ValueChanged != null)

@@ -252,18 +252,18 @@ namespace AppClient
                 // "12k50". Below 1000 the plain number is shown.
                 if (this._fc >= 1000)
                 {
-                    uint a = this._fc / 1000;
-                    float b = (float)(this._fc % 1000) / 1000;
-                    if (b == 0)
+                    uint khz = this._fc / 1000;
+                    float fraction = (float)(this._fc % 1000) / 1000;
+                    if (fraction == 0)
                     {
-                        this.lbl_Text.Text = a + "k";
+                        this.lbl_Text.Text = khz + "k";
                     }
                     else
                     {
-                        // b lies between 0 and 1, so "0.00" in the invariant culture always has one
+                        // fraction lies between 0 and 1, so "0.00" in the invariant culture always has one
                         // '.', and the part after it is the two-digit remainder.
-                        string bStr = b.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
-                        this.lbl_Text.Text = a + "k" + bStr.Split('.')[1];
+                        string fractionText = fraction.ToString("0.00", System.Globalization.CultureInfo.InvariantCulture);
+                        this.lbl_Text.Text = khz + "k" + fractionText.Split('.')[1];
                     }
                 }
                 else
@@ -285,7 +285,7 @@ namespace AppClient
                 this._smallTickFrequency = value;
                 // The slider steps in hundredths, so a frequency of 1 becomes a SmallChange of
                 // 100.
-                this.tBar.SmallChange = Convert.ToInt32(this._smallTickFrequency * 100);
+                this.tBar.SmallChange = this._smallTickFrequency * 100;
             }
         }
         
@@ -430,7 +430,7 @@ namespace AppClient
         void btn_Link_Click(object sender, EventArgs e)
         {
             this.OnClick(e);
-            this.Link = this._link ? false : true;
+            this.Link = !this._link;
 
             if (LinkButtonClick != null)
             {
@@ -523,8 +523,8 @@ namespace AppClient
 
         protected override bool ProcessCmdKey(ref Message msg, Keys keyData)
         {
-            bool exist = true;
-            float vv = this._value;
+            bool handled = true;
+            float newValue = this._value;
             // These are WM_KEYDOWN and WM_SYSKEYDOWN, so key-up messages never change the value.
             // Only keys handled here return true; other keys go to the base handling.
             if (msg.Msg == 0x100 || msg.Msg == 0x104)
@@ -535,12 +535,12 @@ namespace AppClient
                 {
                     case Keys.Down:
                         {
-                            vv -= this._upDownKeyIncrement;
-                            if (vv < this._minValue)
+                            newValue -= this._upDownKeyIncrement;
+                            if (newValue < this._minValue)
                             {
-                                vv = this._minValue;
+                                newValue = this._minValue;
                             }
-                            this.Value = vv;
+                            this.Value = newValue;
                             if (this.ValueChanged != null)
                             {
                                 this.ValueChanged(this, new EventArgs());
@@ -549,12 +549,12 @@ namespace AppClient
                         break;
                     case Keys.Up:
                         {
-                            vv += this._upDownKeyIncrement;
-                            if (vv > this._maxValue)
+                            newValue += this._upDownKeyIncrement;
+                            if (newValue > this._maxValue)
                             {
-                                vv = this._maxValue;
+                                newValue = this._maxValue;
                             }
-                            this.Value = vv;
+                            this.Value = newValue;
                             if (this.ValueChanged != null)
                             {
                                 this.ValueChanged(this, new EventArgs());
@@ -566,12 +566,12 @@ namespace AppClient
                     // already at the limit.
                     case Keys.Right:
                         {
-                            vv -= this._leftRightKeyIncrement;
-                            if (vv < this._minValue)
+                            newValue -= this._leftRightKeyIncrement;
+                            if (newValue < this._minValue)
                             {
-                                vv = this._minValue;
+                                newValue = this._minValue;
                             }
-                            this.Value = vv;
+                            this.Value = newValue;
                             if (this.ValueChanged != null)
                             {
                                 this.ValueChanged(this, new EventArgs());
@@ -580,23 +580,23 @@ namespace AppClient
                         break;
                     case Keys.Left:
                         {
-                            vv += this._leftRightKeyIncrement;
-                            if (vv > this._maxValue)
+                            newValue += this._leftRightKeyIncrement;
+                            if (newValue > this._maxValue)
                             {
-                                vv = this._maxValue;
+                                newValue = this._maxValue;
                             }
-                            this.Value = vv;
+                            this.Value = newValue;
                             if (this.ValueChanged != null)
                             {
                                 this.ValueChanged(this, new EventArgs());
                             }
                         }
                         break;
-                    default: exist = base.ProcessCmdKey(ref msg, keyData); break;
+                    default: handled = base.ProcessCmdKey(ref msg, keyData); break;
                 }
 
             }
-            return exist;
+            return handled;
         }
 
         protected override void OnSizeChanged(EventArgs e)

@@ -378,7 +378,7 @@ namespace AppClient
         #region 事件
 
         /// <summary>
-        /// Mute按钮事件
+        /// 联调按钮事件
         /// </summary>
         [Description("Mute按钮事件")]
         [Category("附加属性")]
@@ -422,9 +422,9 @@ namespace AppClient
             // btn_Value.Text holds the previous value, so it is parsed before being overwritten;
             // comparing it with the new _value lets ValueChanged fire only when the scroll
             // actually lands on a different list entry.
-            uint vc = uint.Parse(this.btn_Value.Text);
+            uint oldValue = uint.Parse(this.btn_Value.Text);
             this.btn_Value.Text = _value.ToString();
-            if (vc != _value)
+            if (oldValue != _value)
                 if (ValueChanged != null)
                 {
                     ValueChanged(this, e);
@@ -497,9 +497,9 @@ namespace AppClient
             // The wheel path updates tBar.Value directly, which is why it repeats the Scroll
             // handler's index-to-value mapping and change check itself.
             _value = _valueList[index];
-            uint vc = uint.Parse(this.btn_Value.Text);
+            uint oldValue = uint.Parse(this.btn_Value.Text);
             this.btn_Value.Text = _value.ToString();
-            if (vc != _value)
+            if (oldValue != _value)
                 if (ValueChanged != null)
                 {
                     ValueChanged(this, e);
@@ -542,28 +542,28 @@ namespace AppClient
 
             // Pixel distance between major ticks; e.g. a 198 pixel rect over a 1806 span at
             // frequency 600 gives about 65.8 pixels.
-            float ySpaceMax = (float)drawRect.Height * tickFrequency / (maximum - minimum);
-            int cc = 0;
+            float ySpaceMax = drawRect.Height * tickFrequency / (maximum - minimum);
+            int labelValue = 0;
             for (int i = 0; i <= count; i++)
             {
                 // Tick positions are divided by TickMultiple to get the label; with multiple 100,
                 // -1800 shows as -18.
-                cc = (minimum + tickFrequency * i) / tBar.TickMultiple;
-                strMax = cc.ToString();
+                labelValue = (minimum + tickFrequency * i) / tBar.TickMultiple;
+                strMax = labelValue.ToString();
                 // Positive labels get an explicit plus sign and zero is labelled dB, so the scale
                 // reads like -18, -12, 0dB, +6.
-                if (cc > 0)
+                if (labelValue > 0)
                     strMax = "+" + strMax;
-                if (cc == 0)
+                if (labelValue == 0)
                     strMax += "dB";
                 g.DrawString(strMax, font, brush, drawRect.Left + drawRect.Width / 2, drawRect.Bottom - ySpaceMax * i, stringFormat);
             }
             strMax = Convert.ToString(maximum / tBar.TickMultiple, 10);
-            cc = maximum / tBar.TickMultiple;
-            strMax = cc.ToString();
-            if (cc > 0)
+            labelValue = maximum / tBar.TickMultiple;
+            strMax = labelValue.ToString();
+            if (labelValue > 0)
                 strMax = "+" + strMax;
-            if (cc == 0)
+            if (labelValue == 0)
                 strMax += "dB";
             g.DrawString(strMax, font, brush, drawRect.Left + drawRect.Width / 2, drawRect.Top, stringFormat);
             brush.Dispose();
@@ -594,7 +594,7 @@ namespace AppClient
             if ((maximum - minimum) % tickFrequency == 0)
                 count--;
             int smallCount = tickFrequency / smallTickFrequency - 1;
-            ySpace = (float)drawRect.Height * tickFrequency / (maximum - minimum);
+            ySpace = drawRect.Height * tickFrequency / (maximum - minimum);
             ySpaceSmall = ySpace * ((float)smallTickFrequency / (float)tickFrequency);
             for (int i = 0; i <= count; i++)
             {
