@@ -73,8 +73,8 @@ namespace AppClient
             // callers that need the event raise it themselves.
             set
             {
-                string tempString2 = "0.".PadRight(Places + 2, '0');
-                this._value = (float)Convert.ToDecimal(value.ToString(tempString2));
+                string format = "0.".PadRight(Places + 2, '0');
+                this._value = (float)Convert.ToDecimal(value.ToString(format));
                 this.lbl_Value.Text = this._value + this._unit;
                 int index = _valueList.BinarySearch(this._value);
                 this.tBar.Value = index >= 0 ? index : ~index;
@@ -153,8 +153,8 @@ namespace AppClient
             set
             {
                 this._unit = value;
-                string tempString2 = "0.".PadRight(this.Places + 2, '0');
-                this.lbl_Value.Text = this._value.ToString(tempString2) + this._unit;
+                string format = "0.".PadRight(this.Places + 2, '0');
+                this.lbl_Value.Text = this._value.ToString(format) + this._unit;
             }
         }
         private int _places = 2;
@@ -164,8 +164,8 @@ namespace AppClient
             set
             {
                 _places = value;
-                string tempString2 = "0.".PadRight(this.Places + 2, '0');
-                this.lbl_Value.Text = this._value.ToString(tempString2) + this._unit;
+                string format = "0.".PadRight(this.Places + 2, '0');
+                this.lbl_Value.Text = this._value.ToString(format) + this._unit;
             }
         }
         private float _ncrement = 1;
@@ -322,9 +322,9 @@ namespace AppClient
             AppControl.MyUpDownText udtext = sender as AppControl.MyUpDownText;
 
             float newvalue = 0;
-            bool flag = FindValue(udtext.Value, out newvalue);
+            bool found = FindValue(udtext.Value, out newvalue);
 
-            if (flag == false) return;
+            if (found == false) return;
 
             udtext.Value = newvalue;
 
@@ -345,12 +345,12 @@ namespace AppClient
         /// </summary>
         private bool FindValue(float svalue, out float newvalue)
         {
-            string tempString1 = "1".PadRight(this.Places, '0');
-            float step = 1 / float.Parse(tempString1.ToString());
+            string divisor = "1".PadRight(this.Places, '0');
+            float step = 1 / float.Parse(divisor);
 
             float finvalue = svalue;
 
-            bool flag = false;
+            bool found = false;
 
             if (finvalue > this._value)
             {
@@ -368,7 +368,7 @@ namespace AppClient
                     int index = this._valueList.IndexOf(finvalue);
                     if (index >= 0)
                     {
-                        flag = true;
+                        found = true;
                         break;
                     }
                     finvalue = (float)Math.Round(finvalue + step, this.Places);
@@ -386,7 +386,7 @@ namespace AppClient
                     int index = this._valueList.IndexOf(finvalue);
                     if (index >= 0)
                     {
-                        flag = true;
+                        found = true;
                         break;
                     }
                     finvalue = (float)Math.Round(finvalue - step, this.Places);
@@ -394,10 +394,10 @@ namespace AppClient
             }
             else
             {
-                flag = true;
+                found = true;
             }
-            newvalue = flag ? finvalue : svalue;
-            return flag;
+            newvalue = found ? finvalue : svalue;
+            return found;
         }
 
         private void Udtext_LostFocus(object sender, System.EventArgs e)
@@ -516,10 +516,10 @@ namespace AppClient
         {
             // Starts true, so each arrow key is reported as processed even when FindValue finds no
             // entry and nothing moves. Only the default branch defers to the base class.
-            bool flag = true;
+            bool handled = true;
             float lastValue = this._value;
 
-            string tempString2 = "0.".PadRight(this.Places + 2, '0');
+            string format = "0.".PadRight(this.Places + 2, '0');
 
 
             float calValue = 0;
@@ -544,10 +544,10 @@ namespace AppClient
                             }
                             // Rounds to Places decimals before the search. With Places 2 the
                             // format is "0.00", so 3.14159 becomes 3.14.
-                            lastValue = float.Parse(lastValue.ToString(tempString2));
+                            lastValue = float.Parse(lastValue.ToString(format));
 
-                            bool flag1 = FindValue(lastValue, out calValue);
-                            if (flag1)
+                            bool found = FindValue(lastValue, out calValue);
+                            if (found)
                             {
                                 this.Value = calValue;
                                 if (ValueChanged != null)
@@ -564,10 +564,10 @@ namespace AppClient
                             {
                                 lastValue = this._maxValue;
                             }
-                            lastValue = float.Parse(lastValue.ToString(tempString2));
+                            lastValue = float.Parse(lastValue.ToString(format));
 
-                            bool flag1 = FindValue(lastValue, out calValue);
-                            if (flag1)
+                            bool found = FindValue(lastValue, out calValue);
+                            if (found)
                             {
                                 this.Value = calValue;
                                 if (ValueChanged != null)
@@ -585,10 +585,10 @@ namespace AppClient
                             {
                                 lastValue = this._minValue;
                             }
-                            lastValue = float.Parse(lastValue.ToString(tempString2));
+                            lastValue = float.Parse(lastValue.ToString(format));
 
-                            bool flag1 = FindValue(lastValue, out calValue);
-                            if (flag1)
+                            bool found = FindValue(lastValue, out calValue);
+                            if (found)
                             {
                                 this.Value = calValue;
                                 if (ValueChanged != null)
@@ -606,10 +606,10 @@ namespace AppClient
                             {
                                 lastValue = this._maxValue;
                             }
-                            lastValue = float.Parse(lastValue.ToString(tempString2));
+                            lastValue = float.Parse(lastValue.ToString(format));
 
-                            bool flag1 = FindValue(lastValue, out calValue);
-                            if (flag1)
+                            bool found = FindValue(lastValue, out calValue);
+                            if (found)
                             {
                                 this.Value = calValue;
                                 if (ValueChanged != null)
@@ -620,16 +620,15 @@ namespace AppClient
                         }
                         break;
                     default:
-                        flag = base.ProcessCmdKey(ref msg, keyData);
+                        handled = base.ProcessCmdKey(ref msg, keyData);
                         break;
                 }
             }
-            return flag;
+            return handled;
         }
         public string GetLableText()
         {
-            string temp = "";
-            return temp;
+            return "";
         }
         public void SetLableText(string NameAndTexts)
         {

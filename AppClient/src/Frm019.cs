@@ -91,7 +91,7 @@ namespace AppClient
             s.MdIndex = 16;
             // The update frame goes out before _stime is taken, so the 4000 ms wait starts after
             // the command.
-            FrameBuild.BuildFrame(CSysMess.CurDevRow, s, (ushort)22,
+            FrameBuild.BuildFrame(CSysMess.CurDevRow, s, 22,
                                   false, false);
             
             //开始时间
@@ -132,7 +132,7 @@ namespace AppClient
 
                         foreach (ManagementObject mo in disk.GetRelated("Win32_DiskPartition"))
                         {
-                            foreach (ManagementObject b in mo.GetRelated("Win32_LogicalDisk"))
+                            foreach (ManagementObject logicalDisk in mo.GetRelated("Win32_LogicalDisk"))
                             {
                                 try
                                 {
@@ -140,7 +140,7 @@ namespace AppClient
                                     long size = 300;
                                     // Name has the form "E:", while DriveInfo.Name ends with a
                                     // backslash, hence the added "\\" in the comparison.
-                                    _copyPath = b["Name"].ToString();
+                                    _copyPath = logicalDisk["Name"].ToString();
 
                                     //判断磁盘空间
                                     DriveInfo[] drives = DriveInfo.GetDrives();

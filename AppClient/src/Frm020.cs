@@ -15,7 +15,7 @@ namespace AppClient
         private MyLable lbl_Text;
         private MyLable myLable1;
         private MyImageButton btn_Cancel;
-        string ak;
+        string _messText;
 
         public Frm020()
         {
@@ -24,8 +24,8 @@ namespace AppClient
 
         public string MessText
         {
-            get { return ak; }
-            set { ak = value; }
+            get { return _messText; }
+            set { _messText = value; }
         }
 
         private void btn_Yes_Click(object sender, EventArgs e)

@@ -22,7 +22,7 @@ namespace AppClient
         private DateTime _end;
         private bool _inFlight = false;       //广播已发出，还没有应答或超时
         private bool _cancel = false;
-        private int _num = 0;
+        private int _broadcasts = 0;
 
         public FrmSearch()
         {
@@ -75,8 +75,8 @@ namespace AppClient
             else
             {
                 _inFlight = true;
-                _num++;
-                lbl_Text.Text = AppCommon.GetText("C0004") + "   " + _num;
+                _broadcasts++;
+                lbl_Text.Text = AppCommon.GetText("C0004") + "   " + _broadcasts;
                 FrameBuild.Broadcast(_key);
             }
         }

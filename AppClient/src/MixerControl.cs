@@ -177,7 +177,7 @@ namespace AppClient
             //计算起点坐标
             float xStart = 0, yStart = 0;
 
-            Image i = this._muteimg;
+            Image image = this._muteimg;
 
             for (int iIndex = 0; iIndex < this._maxIn; iIndex++)
             {
@@ -207,24 +207,24 @@ namespace AppClient
                         {
                             if (this.MixerList[item.Name].Mixer.Mute == 0)
                             {
-                                i = this._linkimg;
+                                image = this._linkimg;
                             }
                             else
                             {
-                                i = this._muteimg;
+                                image = this._muteimg;
                             }
                         }
                         else
                         {
-                            i = this._enableimg;
+                            image = this._enableimg;
                         }
                     }
                     else
                     {
-                        i = this._enableimg;
+                        image = this._enableimg;
                     }
 
-                    g.DrawImage(i, rect);
+                    g.DrawImage(image, rect);
                 }
             }
         }
@@ -236,24 +236,24 @@ namespace AppClient
         {
             base.OnMouseUp(e);
 
-            foreach (var item in this.Items.Keys)
+            foreach (var key in this.Items.Keys)
             {
-                if (!this.Items[item].Rect.Contains(e.Location))
+                if (!this.Items[key].Rect.Contains(e.Location))
                 {
                     continue;
                 }
 
                 // Clicking a cell without a MixerList entry ends the handler without raising an
                 // event.
-                if (!MixerList.ContainsKey(item))
+                if (!MixerList.ContainsKey(key))
                     return;
 
                 // Any nonzero mute becomes 0 and 0 becomes 1. Only MixerList changes, and
-                // Items[item].Mute keeps its build-time copy.
-                MixerList[item].Mixer.Mute = MixerList[item].Mixer.Mute == 0 ? (byte)1 : (byte)0;
+                // Items[key].Mute keeps its build-time copy.
+                MixerList[key].Mixer.Mute = MixerList[key].Mixer.Mute == 0 ? (byte)1 : (byte)0;
 
                 //选定当前路由
-                this._currKey = item;
+                this._currKey = key;
                 this.Invalidate(false);
                 // ItemClick fires after the toggle and after CurrKey is set, so handlers can read
                 // the route from CurrKey.

@@ -307,7 +307,7 @@ namespace AppClient
 
             //色块总宽度  色块宽度+色块间隙
             float totalWidth = width + space;
-            float left = (float)roundNum / totalWidth * totalWidth;
+            float left = roundNum / totalWidth * totalWidth;
 
             //当进度超过99%的时候  让矩形充满，防止无法整除 出现空白
             if (percent > 0.99)

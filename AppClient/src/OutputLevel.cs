@@ -188,7 +188,7 @@ namespace AppClient
             {
                 _tickFrequency = value;
                 // This uses the same ×100 scale, so 10 becomes a tick every 1000 track bar units.
-                tBar.TickFrequency = Convert.ToInt32(_tickFrequency * 100);
+                tBar.TickFrequency = _tickFrequency * 100;
                 Invalidate();
             }
         }
@@ -382,29 +382,29 @@ namespace AppClient
         /// </summary>
         private void tBar_MouseWheel(object sender, MouseEventArgs e)
         {
-            int Value = tBar.Value;
+            int position = tBar.Value;
             if (e.Delta > 0)
             {
                 // With the default 0.25 step and a TickMultiple of 100, one notch moves 25 track
                 // bar units.
-                Value += Convert.ToInt32(_mouseWheelIncrement * tBar.TickMultiple);
+                position += Convert.ToInt32(_mouseWheelIncrement * tBar.TickMultiple);
                 // The value is clamped against the track bar limits here, before it is written to
                 // the track bar.
-                if (Value > tBar.Maximum)
+                if (position > tBar.Maximum)
                 {
-                    Value = tBar.Maximum;                    
+                    position = tBar.Maximum;                    
                 }
             }
             else
             {
-                Value -= Convert.ToInt32(_mouseWheelIncrement * tBar.TickMultiple);
-                if (Value < tBar.Minimum)
+                position -= Convert.ToInt32(_mouseWheelIncrement * tBar.TickMultiple);
+                if (position < tBar.Minimum)
                 {
-                    Value = tBar.Minimum;
+                    position = tBar.Minimum;
                 }
 
             }
-            tBar.Value = Value;
+            tBar.Value = position;
             // This uses the same rounding and change test as the scroll handler.
             _value = float.Parse((tBar.Value / 100f).ToString("0.0"));
             float oldValue = float.Parse(btn_Text.Text);
@@ -500,7 +500,7 @@ namespace AppClient
         /// </summary>
         private void SetSize()
         {
-            int num = 5;
+            int margin = 5;
             if (_titleVisible)
             {
                 btn_Mute.Left = 4;
@@ -515,7 +515,7 @@ namespace AppClient
                 Width = btn_Text.Width;
                 // With the designer sizes this gives 173 - 11 - 18 - 10 - 4 = 130 pixels for the
                 // track bar.
-                tBar.Height = Height - lbl_Chn.Height - btn_Text.Height - num * 2 - 4;
+                tBar.Height = Height - lbl_Chn.Height - btn_Text.Height - margin * 2 - 4;
                 tBar.Top = lbl_Chn.Bottom + 10;
                 tBar.Left = -2;
             }
@@ -525,7 +525,7 @@ namespace AppClient
                 btn_Text.Left = 1;
                 Width = btn_Text.Width;
                 // With no title row, the track bar gets 173 - 18 - 5 = 150 pixels.
-                tBar.Height = Height - btn_Text.Height - num;
+                tBar.Height = Height - btn_Text.Height - margin;
                 tBar.Top = 0;
                 tBar.Left = -2;
             }

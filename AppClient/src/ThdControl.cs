@@ -198,8 +198,9 @@ namespace AppClient
                 {
                     btn_Text.Text = _value.ToString(strs) + _unit;
                 }
-                // Setting tBar.Value can throw if _value times 1000 lies outside the bar's Minimum
-                // to Maximum range, so MinValue and MaxValue should be set before Value.
+                // tBar.Value is clamped to the bar's Minimum to Maximum range, so if _value times 1000
+                // lies outside it the bar stops at the nearer end while _value keeps the new value; set
+                // MinValue and MaxValue before Value.
                 tBar.Value = Convert.ToInt32(_value * 1000);
             }
             get
@@ -217,7 +218,7 @@ namespace AppClient
                 _tickFrequency = value;
                 // The tick spacings and LargeChange are given in volts and stored on the bar in
                 // thousandths.
-                tBar.TickFrequency = Convert.ToInt32(_tickFrequency * 1000);
+                tBar.TickFrequency = _tickFrequency * 1000;
             }
             get
             {
@@ -232,7 +233,7 @@ namespace AppClient
             set
             {
                 _tickStep = value;
-                tBar.SmallTickFrequency = Convert.ToInt32(_tickStep * 1000);
+                tBar.SmallTickFrequency = _tickStep * 1000;
             }
             get
             {
@@ -352,7 +353,7 @@ namespace AppClient
             // The new value is read from the bar and rounded to Places before the old value is
             // recovered. The old value is then parsed back out of the label, so comparing it with
             // the new one only works if the label text round-trips.
-            _value = float.Parse((tBar.Value / (float)1000).ToString(strs));
+            _value = float.Parse((tBar.Value / 1000f).ToString(strs));
             float oldvalue = _value;
 
             // With an empty unit, a label without "mV" is parsed as a bare number; a label ending
@@ -479,7 +480,7 @@ namespace AppClient
             }
             tBar.Value = newValue;
 
-            _value = float.Parse((tBar.Value / (float)1000).ToString(strs));
+            _value = float.Parse((tBar.Value / 1000f).ToString(strs));
             float oldvalue = _value;
             if (_unit == "" && !btn_Text.Text.Contains("mV"))
             {

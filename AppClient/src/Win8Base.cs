@@ -38,8 +38,7 @@ namespace AppClient
                 // A missing or unloadable file keeps the earlier icon.
                 if (System.IO.File.Exists(ico))
                 {
-                    System.Drawing.Icon ic = new System.Drawing.Icon(ico);
-                    this.Icon = ic;
+                    this.Icon = new System.Drawing.Icon(ico);
                 }
             }
             catch

@@ -9,12 +9,12 @@ namespace AppRes
     {
         /// <summary>
         /// 把图片拉伸画满 rect，四边各保留 5 像素不拉伸：
-        /// method 为 true 时分九块（四角不变），为 false 时只分左中右三块（高度整体拉伸）
+        /// nineSlice 为 true 时分九块（四角不变），为 false 时只分左中右三块（高度整体拉伸）
         /// </summary>
-        public static void RendererBackground(this Graphics g, Rectangle rect, Image image, bool method)
+        public static void RendererBackground(this Graphics g, Rectangle rect, Image image, bool nineSlice)
         {
             if (image == null) return;
-            int x = 5, y = method ? 5 : 0;
+            int x = 5, y = nineSlice ? 5 : 0;
             int[] sx = { 0, x, image.Width - x, image.Width };
             int[] sy = { 0, y, image.Height - y, image.Height };
             int[] dx = { rect.Left, rect.Left + x, rect.Right - x, rect.Right };
