@@ -95,7 +95,7 @@ namespace AppClient
                 dm.Audio.InputMode.Mode = 1;
             // The audio frame is enqueued before the input-config frame, so the device receives
             // them in that order.
-            frame = FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.Audio,Convert.ToUInt16("1A", 16));
+            frame = FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.Audio, (ushort)AppEnum.ObjType.Main);
             this._frameQueue.Enqueue(frame);
             dm.InputConfig.InputCfg.AUX =Convert.ToByte( AUX.Selected);
             dm.InputConfig.InputCfg.BT =Convert.ToByte( BT.Selected);
@@ -103,7 +103,7 @@ namespace AppClient
             dm.InputConfig.InputCfg.Optical = Convert.ToByte(Optical.Selected);
             dm.InputConfig.InputCfg.RCA = Convert.ToByte(RCA.Selected);
 
-            frame = FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.InputConfig, Convert.ToUInt16("1A", 16));
+            frame = FrameBuild.BuildFrame(CSysMess.CurDevRow, dm.InputConfig, (ushort)AppEnum.ObjType.Main);
             this._frameQueue.Enqueue(frame);
             this.DialogResult = DialogResult.OK;
             this.Close();
